@@ -118,14 +118,6 @@ namespace WellMain
                 this.mobile.Text = dt.Tables[0].Rows[0]["mobile"].ToString();
             }
         }
-
-        /// <summary>
-        /// 转义SQL字符串常量中的单引号
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         #endregion
 
         #region 离线状态禁止修改

@@ -31,7 +31,6 @@ using System.Net.Mail;
 namespace WellMain {
     //主程序窗口类
     public partial class FrmMain : Form {
-        private IContainer components = null;
         //移动窗口。                  
         private bool isMouseDown = false;
         //WebService服务类

@@ -348,7 +348,6 @@ namespace WellReport {
         /// <summary>
         ///表示 well_care_liferisk DataTable 中的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class well_care_liferiskRow : global::System.Data.DataRow {
             
             /// <summary>

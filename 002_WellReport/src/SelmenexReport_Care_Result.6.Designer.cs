@@ -4,20 +4,10 @@ namespace WellReport {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SelmenexReport_Care_Result")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class SelmenexReport_Care_Result : System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class well_care_result_lastDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -345,16 +335,16 @@ namespace WellReport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.well_care_result_lastRowDeleted != null)) {
-                    this.well_care_result_lastRowDeleted(this, new well_care_result_lastRowChangeEvent(((well_care_result_lastRow)(e.Row)), e.Action));
+                if ((this.ap != null)) {
+                    this.ap(this, new well_care_result_lastRowChangeEvent(((well_care_result_lastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.well_care_result_lastRowDeleting != null)) {
-                    this.well_care_result_lastRowDeleting(this, new well_care_result_lastRowChangeEvent(((well_care_result_lastRow)(e.Row)), e.Action));
+                if ((this.ao != null)) {
+                    this.ao(this, new well_care_result_lastRowChangeEvent(((well_care_result_lastRow)(e.Row)), e.Action));
                 }
             }
             

@@ -114,8 +114,8 @@ namespace WellReport {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new User_Basic_DataRowChangeEvent(((User_Basic_DataRow)(e.Row)), e.Action));
+                if ((this.User_Basic_DataRowChanging != null)) {
+                    this.User_Basic_DataRowChanging(this, new User_Basic_DataRowChangeEvent(((User_Basic_DataRow)(e.Row)), e.Action));
                 }
             }
             

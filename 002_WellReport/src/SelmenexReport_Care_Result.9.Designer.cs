@@ -6,21 +6,12 @@ namespace WellReport {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SelmenexReport_Care_Result")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class SelmenexReport_Care_Result : global::System.Data.DataSet {
         /// <summary>
         ///表示 well_care_resultDataTable 中的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class well_care_resultRow : global::System.Data.DataRow {
             
-            private well_care_resultDataTable tablewell_care_result;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setstk_family_hisNull() {
@@ -821,7 +812,6 @@ namespace WellReport {
         /// <summary>
         ///表示 well_care_result_lastDataTable 中的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class well_care_result_lastRow : global::System.Data.DataRow {
             
             private well_care_result_lastDataTable tablewell_care_result_last;

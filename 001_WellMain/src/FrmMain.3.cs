@@ -66,7 +66,7 @@ namespace WellMain
                 DataTable dt_sport = new DataTable();
                 dt_sport = diabevaluate.GetSportByCode(UserShare.usercode, servertime);
                 DataTransferService dts = new DataTransferService();
-                dts.Url = "http://www.health-evaluate.example/services/DataTransfer?wsdl"; //正式访问路径
+                dts.Url = Properties.Settings.Default.WellMain_ZalsaVioService_DataTransferService; //正式访问路径
                 dts.Credentials = new NetworkCredential("YOUR_SERVICE_USER", "YOUR_SERVICE_PASSWORD");
                 string strDsUp = diabevaluate.GetUpXml(dt_diab, dt_nur, dt_sport);
                 string well_care_data = dts.evaluateData(strDsUp);

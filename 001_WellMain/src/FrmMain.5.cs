@@ -534,7 +534,7 @@ namespace WellMain
                     Microsoft.VisualBasic.Devices.Network wc = new Microsoft.VisualBasic.Devices.Network();
                     try
                     {
-                        if (wc.Ping("www.sina.com.cn"))
+                        if (wc.Ping(Properties.Settings.Default.PingHost))
                         {
                             string str = "select count(*) from well_reg_userinfo where user_name='" + UserShare.usename + "' and user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(txtoldpwd.Text.Trim(), "MD5").ToUpper() + "'";
                             if (webService.GetExecuteScalar(str))

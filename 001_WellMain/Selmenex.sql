@@ -4,7 +4,7 @@ CREATE TABLE well_reg_userinfo (
   user_code TEXT, user_name TEXT, user_pwd TEXT, user_type TEXT, gender INT, birth_date DATETIME, email TEXT,
   province_id TEXT, city_id TEXT, area_id TEXT, regip TEXT, rec_user TEXT, occupation TEXT, nation_code TEXT,
   ed_background TEXT, marital_status TEXT, post_code TEXT, name TEXT, address TEXT, tel TEXT, mobile TEXT,
-  agent_id TEXT, endip TEXT, IsState INT);
+  agent_id TEXT, endip TEXT, IsState INT, user_times INT, reg_time DATETIME, last_time DATETIME);
 
 CREATE TABLE well_bmi_record (
   bmino INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, body_height DOUBLE, waist_line DOUBLE,

@@ -274,7 +274,7 @@ namespace WellMain
             char[] ff = dtin.Rows[0]["disease_f"].ToString().ToCharArray();
             char[] ff1 = dtin.Rows[0]["disease_m"].ToString().ToCharArray();
             char[] ff2 = dtin.Rows[0]["disease_bs"].ToString().ToCharArray();
-            char[] ff3 = dtin.Rows[0]["dieease_sd"].ToString().ToCharArray();
+            char[] ff3 = dtin.Rows[0]["disease_sd"].ToString().ToCharArray();
             char[] ff4 = dtin.Rows[0]["disease_gp"].ToString().ToCharArray();
             // Each of the five relative strings must have at least six characters, or indexing
             // throws. A column gets 1 when any relative has '1' at that position, and 2 when none
@@ -487,12 +487,12 @@ namespace WellMain
             dt.Rows[0]["EXCITED"] = dtin.Rows[0]["spirit06"].ToString();
             dt.Rows[0]["NERVOUS"] = dtin.Rows[0]["spirit07"].ToString();
             //室内环境
-            dtin.Rows[0]["POLLUT"] = dtin.Rows[0]["pollut"].ToString();
-            dtin.Rows[0]["COOK"] = dtin.Rows[0]["cook"].ToString();
-            dtin.Rows[0]["HOT"] = dtin.Rows[0]["hot"].ToString();
-            dtin.Rows[0]["EQUIP"] = dtin.Rows[0]["equip"].ToString();
-            dtin.Rows[0]["HEAT"] = dtin.Rows[0]["heat"].ToString();
-            dtin.Rows[0]["AIR"] = dtin.Rows[0]["air"].ToString();
+            dt.Rows[0]["POLLUT"] = dtin.Rows[0]["pollut"].ToString();
+            dt.Rows[0]["COOK"] = dtin.Rows[0]["cook"].ToString();
+            dt.Rows[0]["HOT"] = dtin.Rows[0]["hot"].ToString();
+            dt.Rows[0]["EQUIP"] = dtin.Rows[0]["equip"].ToString();
+            dt.Rows[0]["HEAT"] = dtin.Rows[0]["heat"].ToString();
+            dt.Rows[0]["AIR"] = dtin.Rows[0]["air"].ToString();
             //检查指标
             dt.Rows[0]["HEIGHT"] = dtin.Rows[0]["body_height"].ToString();
             dt.Rows[0]["WEIGHT"] = dtin.Rows[0]["body_weight"].ToString();

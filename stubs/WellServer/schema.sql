@@ -37,19 +37,11 @@ create view View_HospitalInfoByCon as select * from well_hospitalinfo;
 create table well_care_data(user_code nvarchar(20), user_times int, input_time datetime, flag int default 0, flag_risk int default 0,
   disease_his nvarchar(20), disease_his_time nvarchar(200), disease_other_illname nvarchar(100), disease_f nvarchar(20),
   disease_m nvarchar(20), disease_bs nvarchar(20), disease_sd nvarchar(20), disease_gp nvarchar(20), relative_question nvarchar(20),
-  hypertension_medicine nvarchar(10), ecg_1 nvarchar(10), ecg_2 nvarchar(10), estro_medicine nvarchar(10), diab_fmaily_his nvarchar(10),
-  stk_fmaily_his nvarchar(10), lung_fmaily_his nvarchar(10), chd_fmaily_his nvarchar(10), smoking_status nvarchar(10),
-  daily_amount nvarchar(10), smoke_start_age nvarchar(10), smoking03 nvarchar(10), smoking05 nvarchar(10), Smoking06 nvarchar(10),
-  smoking07 nvarchar(10), smoking08 nvarchar(10), smoking09 nvarchar(10), smoking10 nvarchar(10), passive_freq nvarchar(10),
-  passive_length nvarchar(10), drinking_status nvarchar(10), drinking_freq nvarchar(20), breakfast nvarchar(10), sleep_status nvarchar(10),
-  sleep_time nvarchar(10), sleep_medi nvarchar(10), spirit01 nvarchar(10), spirit02 nvarchar(10), spirit03 nvarchar(10),
-  spirit04 nvarchar(10), spirit05 nvarchar(10), spirit06 nvarchar(10), spirit07 nvarchar(10), pollut nvarchar(10), cook nvarchar(10),
-  hot nvarchar(10), equip nvarchar(10), heat nvarchar(10), air nvarchar(10), house_warm nvarchar(10), body_height float,
-  body_weight float, waist_line float, waist_cir float, hip_circum float, sbp int, dbp int, fasting_bg float, balb nvarchar(10),
-  cholesterol float, triglycerin float, hdlc float, ldlc float, vegetables_num nvarchar(10), vegetables_day nvarchar(10),
-  vegetables_year nvarchar(10), vegetables_month nvarchar(10), week_work_day nvarchar(10), day_work_hour nvarchar(10),
-  trans_type nvarchar(10), trans_time_length nvarchar(10), sports_yn nvarchar(10), sports_num nvarchar(10), sports_type nvarchar(10),
-  sports_minutes nvarchar(10));
+  smoking_status int, daily_amount nvarchar(10), smoke_start_age int, passive_freq int, passive_length int, drinking_status int,
+  drinking_freq nvarchar(20), breakfast int, sleep_status int, sleep_time int, sleep_medi int, spirit01 int, spirit02 int,
+  spirit03 int, spirit04 int, spirit05 int, spirit06 int, spirit07 int, pollut int, cook int, hot int, equip int, heat int, air int,
+  house_warm nvarchar(10), body_height float, body_weight float, waist_line float, hip_circum float, sbp int, dbp int,
+  fasting_bg float, cholesterol float, triglycerin float, hdlc float, ldlc float);
 create table well_care_nur(user_code nvarchar(20), user_times int, nflag int default 0, input_time datetime);
 create table well_care_sport(user_code nvarchar(20), user_times int, input_time datetime);
 create table well_care_result(user_code nvarchar(20), user_times int, age int, cardiopathy int, diab_his nvarchar(20),

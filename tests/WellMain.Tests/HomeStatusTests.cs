@@ -4,7 +4,7 @@ using Xunit;
 namespace WellMain.Tests
 {
     // The home dashboard's BMI and blood-pressure status and the risk bars, read from the local database.
-    [Collection("LocalDb")]
+    
     public class HomeStatusTests
     {
         public HomeStatusTests() { LocalDb.Fresh(); }

@@ -5,6 +5,9 @@ using System.IO;
 using System.Windows.Forms;
 using WellHelper;
 
+// The tests share the local database file and the server's ports, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WellMain.Tests
 {
     // A fresh local database made from Selmenex.sql at the place the program reads it (StartupPath\Selmenex.dll).

@@ -1,7 +1,8 @@
 // Stands in for the vendor's web services over HTTP on 127.0.0.1: WellService (document/literal,
 // answered in the namespace of the request: GetDataAll, Get_well_health, IsNickName,
 // GetExecuteScalar, GetSQL), DataTransferService (rpc/encoded: evaluateData, evaluateDistill)
-// and the update list GET /UpdateList.xml. Any POST path is dispatched by the SOAP body element.
+// and the updates: GET /UpdateList.xml and the module files it names, from the update folder. Any POST path is
+// dispatched by the SOAP body element.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,12 +21,12 @@ namespace WellServer
         const string Transfer = "http://www.healthportal.example/services/DataTransfer";
         static readonly string[] CareTables = { "well_care_data", "well_care_nur", "well_care_sport", "well_care_result" };
         readonly Db db;
-        readonly string dir;
+        readonly string updates;
 
-        public Web(Db db, string dir)
+        public Web(Db db, string updates)
         {
             this.db = db;
-            this.dir = dir;
+            this.updates = updates;
         }
 
         public void Start(int port)
@@ -49,8 +50,9 @@ namespace WellServer
             int code = 200;
             try
             {
-                if (c.Request.HttpMethod == "GET" && c.Request.Url.AbsolutePath.EndsWith("/UpdateList.xml", StringComparison.OrdinalIgnoreCase))
-                    body = File.ReadAllBytes(Path.Combine(dir, "UpdateList.xml"));
+                string file = Path.Combine(updates, c.Request.Url.AbsolutePath.TrimStart('/'));
+                if (c.Request.HttpMethod == "GET" && !file.Contains("..") && File.Exists(file))
+                    body = File.ReadAllBytes(file);
                 else if (c.Request.HttpMethod == "POST")
                 {
                     var doc = new XmlDocument();

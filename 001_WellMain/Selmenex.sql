@@ -14,7 +14,8 @@ CREATE TABLE well_hbp_record (
   hbp_id INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, sbp INT, dbp INT, input_time DATETIME);
 
 CREATE TABLE Well_Sport_Record (
-  S_ID INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, S_Hot DOUBLE, input_time DATETIME);
+  S_ID INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, S_Hot DOUBLE, input_time DATETIME, S_Type TEXT,
+  S_Time DOUBLE);
 
 CREATE TABLE well_care_data (
   user_code TEXT, user_times INT, input_time DATETIME, flag INT DEFAULT 0, flag_risk INT DEFAULT 0, disease_his TEXT,

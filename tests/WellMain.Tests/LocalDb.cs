@@ -22,6 +22,18 @@ namespace WellMain.Tests
             Assert(p.ExitCode == 0, "sqlite3 failed");
         }
 
+        // Runs a query through AccessHelper with the program's own OleDbParameter type (System.Data has one of the
+        // same name, so the test code cannot name it).
+        public static DataTable Query(string sql, params object[] values)
+        {
+            Type type = typeof(AccessHelper).Assembly.GetType("System.Data.OleDb.OleDbParameter");
+            Array ps = Array.CreateInstance(type, values.Length);
+            for (int i = 0; i < values.Length; i++) ps.SetValue(Activator.CreateInstance(type, "@p" + i, values[i]), i);
+            object ds = typeof(AccessHelper).GetMethod("ExecuteDataset", new[] { typeof(string), typeof(CommandType), typeof(string), ps.GetType() })
+                .Invoke(null, new object[] { AccessHelper.sysconnectionString, CommandType.Text, sql, ps });
+            return ((DataSet)ds).Tables[0];
+        }
+
         public static int Exec(string sql)
         {
             return AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, sql);

@@ -287,8 +287,8 @@ namespace WellMain {
                 UserShare.user_zhbp = UserShare.user_shbp = 0;
             }
             HBPhealth h = new HBPhealth();
-            h.hbp_shuzhangya(UserShare.user_shbp);
-            h.hbp_shousuoya(UserShare.user_zhbp);
+            h.hbp_shuzhangya(UserShare.user_zhbp);
+            h.hbp_shousuoya(UserShare.user_shbp);
             // Together these three branches always pass the larger of h.m and h.n.
             if (h.m > h.n) {
                 get_hbp_width(h.m);

@@ -10,11 +10,15 @@ namespace WellMain.Tests
     {
         private readonly Process process;
         private readonly string db = Path.Combine(Path.GetTempPath(), "wellserver-" + Guid.NewGuid().ToString("N") + ".db");
+        // The server's update folder (a copy of the stand-in's), where a test may offer newer modules.
+        public readonly string UpdateDir = Path.Combine(Path.GetTempPath(), "wellupdate-" + Guid.NewGuid().ToString("N"));
 
         public Server()
         {
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WellServer/bin/Debug/net48/WellServer.exe"));
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --db \"" + db + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            Directory.CreateDirectory(UpdateDir);
+            File.Copy(Path.Combine(Path.GetDirectoryName(exe), "update/UpdateList.xml"), Path.Combine(UpdateDir, "UpdateList.xml"));
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --db \"" + db + "\" --update-dir \"" + UpdateDir + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             string line;
             while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("WellServer ready")) { }
             if (line == null) throw new InvalidOperationException("the server stand-in did not start");
@@ -25,6 +29,7 @@ namespace WellMain.Tests
             process.Kill();
             process.WaitForExit();
             File.Delete(db);
+            Directory.Delete(UpdateDir, true);
         }
     }
 

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Xml;
+using WellUpdate;
+using Xunit;
+
+namespace WellMain.Tests
+{
+    // The update check and the update run against the server's update list.
+    [Collection("Server")]
+    public class UpdateTests : IDisposable
+    {
+        private readonly Server server;
+        private readonly string local = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml");
+        private readonly string saved;
+
+        public UpdateTests(Server server)
+        {
+            this.server = server;
+            saved = File.ReadAllText(local);
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText(local, saved);
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WellNote.dll"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WellServer/update/UpdateList.xml"), Path.Combine(server.UpdateDir, "UpdateList.xml"), true);
+        }
+
+        private static void SetVersion(string list, string module, string version, string url)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(list);
+            XmlElement file = (XmlElement)doc.SelectSingleNode("/AutoUpdater/Files/File[@Name='" + module + "']");
+            file.SetAttribute("Ver", version);
+            if (url != null) file.SetAttribute("Url", url);
+            doc.Save(list);
+        }
+
+        [Fact]
+        public void CountsOnlyModulesTheServerHasNewer()
+        {
+            using (FrmAutoUpdate frm = new FrmAutoUpdate())
+            {
+                Assert.Equal(0, frm.count1());
+                SetVersion(local, "WellNote", "0.9.0.0", null);
+                SetVersion(local, "WellBMI", "2.0.0.0", null);
+                Assert.Equal(1, frm.count1());
+            }
+        }
+
+        [Fact]
+        public void UpdateRunReplacesTheFileAndItsVersion()
+        {
+            Directory.CreateDirectory(Path.Combine(server.UpdateDir, "files"));
+            File.WriteAllText(Path.Combine(server.UpdateDir, "files/WellNote.dll"), "module 1.0.0.1");
+            SetVersion(Path.Combine(server.UpdateDir, "UpdateList.xml"), "WellNote", "1.0.0.1", "files/WellNote.dll");
+            using (FrmAutoUpdate frm = new FrmAutoUpdate())
+            {
+                frm.UpdateFiles();
+                Assert.Equal(0, frm.count1());
+            }
+            Assert.Equal("module 1.0.0.1", File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WellNote.dll")));
+            Assert.Contains("Ver=\"1.0.0.1\" Name=\"WellNote\"", File.ReadAllText(local));
+        }
+    }
+}

@@ -120,3 +120,6 @@ INSERT INTO well_nation VALUES ('01', '汉族'), ('02', '蒙古族'), ('03', '�
 INSERT INTO well_education VALUES ('1', '小学'), ('2', '初中'), ('3', '高中/中专'), ('4', '大专'), ('5', '本科'), ('6', '研究生');
 INSERT INTO well_marital_status VALUES ('1', '未婚'), ('2', '已婚'), ('3', '离异'), ('4', '丧偶');
 INSERT INTO well_gender VALUES ('1', '男'), ('2', '女');
+
+-- Read by DiabBLL.GetUpXml (the spelling of the code) and written by WellRisk.HealthQuestion.
+ALTER TABLE well_care_data ADD COLUMN dieease_sd TEXT;

@@ -1,0 +1,7 @@
+// FrmMain.cs imports this namespace without using anything from it.
+namespace WellProject.languages
+{
+    internal static class LanguagesAnchor
+    {
+    }
+}

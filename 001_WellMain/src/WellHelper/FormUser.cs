@@ -96,20 +96,21 @@ namespace WellHelper
             string pwd = FormsAuthentication.HashPasswordForStoringInConfigFile(this.txtPwd.Text, "MD5");
             int gender = this.cboGender.SelectedIndex + 1;
             DateTime birth = this.dtpBirth.Value.Date;
-            string insert = "insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values(@code,@name,@pwd,'U',@gender,@birth)";
-            SqlHelper.ExecuteNonQuery(SqlHelper.Connection, CommandType.Text, insert + ";insert into well_user_step(user_code,healthlevelstars,silver_star,gold_star,gold_crown,healthstars) values(@code,0,0,0,0,0)",
-                new SqlParameter("@code", code), new SqlParameter("@name", name), new SqlParameter("@pwd", pwd), new SqlParameter("@gender", gender), new SqlParameter("@birth", birth));
-            AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, insert,
+            SqlHelper.ExecuteNonQuery(SqlHelper.Connection, CommandType.Text, "insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date,reg_time) values(@code,@name,@pwd,'U',@gender,@birth,@time)"
+                + ";insert into well_user_step(user_code,healthlevelstars,silver_star,gold_star,gold_crown,healthstars) values(@code,0,0,0,0,0)",
+                new SqlParameter("@code", code), new SqlParameter("@name", name), new SqlParameter("@pwd", pwd), new SqlParameter("@gender", gender), new SqlParameter("@birth", birth), new SqlParameter("@time", DateTime.Now));
+            AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, "insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values(@code,@name,@pwd,'U',@gender,@birth)",
                 new OleDbParameter("@code", code), new OleDbParameter("@name", name), new OleDbParameter("@pwd", pwd), new OleDbParameter("@gender", gender), new OleDbParameter("@birth", birth));
             this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
-        /// The next free user code on the server: one more than the highest six-digit code.
+        /// The next free user code on the server: one more than the highest code of six digits
+        /// (doctors' codes begin with a letter).
         /// </summary>
         private static string NextCode()
         {
-            object max = SqlHelper.ExecuteScalar(SqlHelper.Connection, CommandType.Text, "select max(user_code) from well_reg_userinfo where len(user_code)=6 and user_code not like '%[^0-9]%'");
+            object max = SqlHelper.ExecuteScalar(SqlHelper.Connection, CommandType.Text, "select max(user_code) from well_reg_userinfo where user_code between '000000' and '999999'");
             return (Convert.ToInt32(max == DBNull.Value ? "0" : max) + 1).ToString("000000");
         }
     }

@@ -10,8 +10,8 @@ namespace WellPhysicResource
     /// <summary>
     /// The hospital search criteria. FrmMain shows one instance again and again (only online) and,
     /// when Isselect is true, passes Cshc to the procedure Well_HosptialByCon; an empty criterion
-    /// means any. Province, city and area come from the local code tables, the other lists from
-    /// the server's hospital code tables.
+    /// means any. The choices are the values the server's hospital list (View_HospitalInfoByCon)
+    /// holds, the cities those of the chosen province and the areas those of the chosen city.
     /// </summary>
     public class FormHospitalCon : Form
     {
@@ -19,11 +19,11 @@ namespace WellPhysicResource
         public bool Isselect = false;
         public HospitalCondition Cshc = new HospitalCondition();
 
-        // Server code table and the criterion each list fills.
-        private static readonly string[] Lists = { "经济类型", "well_hospital_economy", "管理类型", "well_hospital_management", "机构大类", "well_hospital_bigunit",
-            "机构类别", "well_hospital_unit", "机构级别", "well_hospital_unitlevel", "医院等级", "well_hospital_orglevel", "医院等次", "well_hospital_classlevel" };
+        private static readonly string[] Columns = { "wh_h_province", "wh_h_city", "wh_h_area", "het_h_content_name", "hmt_h_content_name",
+            "hutc_h_content_name", "hut_h_content_name", "hul_h_content_name", "hol_h_content_name", "hoc_h_content_name" };
+        private static readonly string[] Captions = { "省份", "城市", "区县", "经济类型", "管理类型", "机构大类", "机构类别", "隶属关系", "医院级别", "医院等次" };
         private TextBox txtName = new TextBox();
-        private ComboBox[] combos = new ComboBox[10];
+        private ComboBox[] combos = new ComboBox[Columns.Length];
 
         public FormHospitalCon()
         {
@@ -33,15 +33,14 @@ namespace WellPhysicResource
             this.StartPosition = FormStartPosition.CenterParent;
             this.ClientSize = new Size(330, 425);
             this.AddRow(0, "医院名称", this.txtName);
-            string[] places = { "省份", "城市", "区县" };
             for (int i = 0; i < this.combos.Length; i++)
             {
                 this.combos[i] = new ComboBox();
                 this.combos[i].DropDownStyle = ComboBoxStyle.DropDownList;
-                this.AddRow(i + 1, i < 3 ? places[i] : Lists[2 * (i - 3)], this.combos[i]);
+                this.AddRow(i + 1, Captions[i], this.combos[i]);
             }
-            this.combos[0].SelectedIndexChanged += delegate { this.Fill(this.combos[1], this.Local("select city_id,city_name from well_CityCode where province_id=@id order by city_id", this.Code(0, "province_id")), "city_name"); };
-            this.combos[1].SelectedIndexChanged += delegate { this.Fill(this.combos[2], this.Local("select area_id,area_name from well_AreaCode where city_id=@id order by area_id", this.Code(1, "city_id")), "area_name"); };
+            this.combos[0].SelectedIndexChanged += delegate { this.Fill(1, " where wh_h_province=@value", 0); };
+            this.combos[1].SelectedIndexChanged += delegate { this.Fill(2, " where wh_h_city=@value", 1); };
             Button ok = new Button();
             ok.Text = "查询";
             ok.SetBounds(150, 385, 75, 25);
@@ -58,13 +57,8 @@ namespace WellPhysicResource
 
         protected override void OnLoad(EventArgs e)
         {
-            if (UserShare.dtProvince == null) UserShare.getProvince();
-            this.Fill(this.combos[0], UserShare.dtProvince, "province");
-            for (int i = 3; i < this.combos.Length; i++)
-            {
-                string table = Lists[2 * (i - 3) + 1];
-                this.Fill(this.combos[i], SqlHelper.ExecuteDataset(SqlHelper.Connection, CommandType.Text, "select h_content_name from " + table + " order by h_content_id").Tables[0], "h_content_name");
-            }
+            this.Fill(0, "", -1);
+            for (int i = 3; i < this.combos.Length; i++) this.Fill(i, "", -1);
             base.OnLoad(e);
         }
 
@@ -86,24 +80,18 @@ namespace WellPhysicResource
             return this.combos[i].SelectedIndex > 0 ? this.combos[i].Text : "";
         }
 
-        // The code of the chosen province or city, from the row behind the item.
-        private string Code(int i, string column)
+        // Lists the distinct values of a column, under the choice of list "parent" when filter is given.
+        private void Fill(int i, string filter, int parent)
         {
-            int index = this.combos[i].SelectedIndex;
-            return index > 0 ? ((DataTable)this.combos[i].Tag).Rows[index - 1][column].ToString() : "";
-        }
-
-        private DataTable Local(string sql, string id)
-        {
-            return AccessHelper.ExecuteDataset(AccessHelper.sysconnectionString, CommandType.Text, sql, new System.Data.OleDb.OleDbParameter("@id", id)).Tables[0];
-        }
-
-        private void Fill(ComboBox box, DataTable dt, string column)
-        {
+            ComboBox box = this.combos[i];
             box.Items.Clear();
             box.Items.Add("不限");
-            box.Tag = dt;
-            foreach (DataRow row in dt.Rows) box.Items.Add(row[column].ToString());
+            if (parent < 0 || this.Pick(parent) != "")
+            {
+                string sql = "select distinct " + Columns[i] + " from View_HospitalInfoByCon" + (filter == "" ? " where " : filter + " and ") + Columns[i] + " is not null order by " + Columns[i];
+                DataTable dt = SqlHelper.ExecuteDataset(SqlHelper.Connection, CommandType.Text, sql, new SqlParameter("@value", parent < 0 ? "" : this.Pick(parent))).Tables[0];
+                foreach (DataRow row in dt.Rows) box.Items.Add(row[0].ToString());
+            }
             box.SelectedIndex = 0;
         }
 

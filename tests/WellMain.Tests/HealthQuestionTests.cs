@@ -25,6 +25,14 @@ namespace WellMain.Tests
             Assert.Equal("1|2|170.0|65.0|2008-05&", LocalDb.Scalar("select group_concat(user_times||'|'||flag||'|'||body_height||'|'||body_weight||'|'||disease_his_time) from well_care_data where user_code='100001'"));
             Assert.Equal("1|1", LocalDb.Scalar("select (select count(*) from well_care_nur where user_code='100001' and user_times=1 and nflag=0)||'|'||(select count(*) from well_care_sport where user_code='100001' and user_times=1)"));
 
+            // The evaluation reads the visit back into its request.
+            WellData.ConMade.SetSysCon();
+            DiabBLL bll = new DiabBLL();
+            string xml = bll.GetUpXml(bll.GetDiabByCode("100001", "1"), bll.GetNurByCode("100001", "1"), bll.GetSportByCode("100001", "1"));
+            Assert.Contains("<HYP>1</HYP>", xml);
+            Assert.Contains("<DIAG3>2008-05</DIAG3>", xml);
+            Assert.Contains("<SBP>125</SBP>", xml);
+
             Assert.Equal(DialogResult.OK, Run(1, 1, "btnDraft"));
             Assert.Equal("2", LocalDb.Scalar("select max(user_times) from well_care_data where user_code='100001'"));
         }

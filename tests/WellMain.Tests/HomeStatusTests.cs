@@ -50,5 +50,17 @@ namespace WellMain.Tests
             Assert.Single(ds.Tables[0].Rows);
             Assert.Equal("8", ds.Tables[0].Rows[0]["diab_yourrisk"].ToString());
         }
+   
+        [Fact]
+        public void VisitNumbersCountTheUsersQuestionnairesAndFinishedDiets()
+        {
+            EvaluateBll bll = new EvaluateBll();
+            Assert.Equal(0, bll.GetServerTimeByCodeAll("100001"));
+            LocalDb.Exec("insert into well_care_data(user_code,user_times) values('100001',1),('100001',2),('100002',5)");
+            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag) values('100001',1,1),('100001',2,0)");
+            Assert.Equal(2, bll.GetServerTimeByCodeAll("100001"));
+            Assert.Equal(2, bll.GetDataCountByCode("100001"));
+            Assert.Equal(1, bll.GetServerTimeByCode("100001"));
+        }
     }
 }

@@ -39,6 +39,11 @@ namespace WellMain.Tests
             return AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, sql);
         }
 
+        public static string Scalar(string sql)
+        {
+            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, sql));
+        }
+
         private static void Assert(bool ok, string message)
         {
             if (!ok) throw new InvalidOperationException(message);

@@ -24,6 +24,11 @@ namespace WellMain.Tests
             if (line == null) throw new InvalidOperationException("the server stand-in did not start");
         }
 
+        public static string Scalar(string sql)
+        {
+            return Convert.ToString(WellHelper.SqlHelper.ExecuteScalar(WellHelper.SqlHelper.Connection, System.Data.CommandType.Text, sql));
+        }
+
         public void Dispose()
         {
             process.Kill();

@@ -70,7 +70,7 @@ namespace WellNote
                 return;
             }
             string to = string.IsNullOrEmpty(noteproperty.Tousercode) ? code : noteproperty.Tousercode;
-            ClassOpearNote.AddNote(to, txttitle.Text.Trim(), txtcontent.Text, kind == "R" ? noteproperty.Fid : null, draft);
+            ClassOpearNote.AddNote(to, txttitle.Text.Trim(), txtcontent.Text, noteproperty.Fid, draft);
             IsSub = !draft;
             Close();
         }

@@ -58,9 +58,9 @@ namespace WellReport
         }
 
         /// <summary>
-        /// Load order matters. The connection is set first. The charge flags are read with
-        /// Diab_time as passed in, which may still be 0. care_result_table then resolves 0 to the
-        /// latest assessment. care_result_last_table relies on _diab_time having been resolved. The
+        /// Load order matters. The connection is set first. care_result_table resolves a Diab_time
+        /// of 0 to the latest assessment. The charge flags and care_result_last_table rely on
+        /// _diab_time having been resolved. The
         /// checkbox is ticked only after dtresult, dtlasttable and dtuser exist, because ticking it
         /// binds a report at once.
         /// </summary>
@@ -75,12 +75,11 @@ namespace WellReport
                 IsEnable();
                 // Only displays the balance; nothing is charged when the screen opens.
                 UserStars = GetHealthStarsLoad(UserShare.usercode, 0);
-                // Runs before care_result_table, so when Diab_time is 0 the flags are read for
-                // times 0. diab then holds whatever the server returns for that key, or 111 on
-                // failure.
-                GetIsCharege(UserShare.usercode, Diab_time.ToString());
                 User_Basic_Data();
                 care_result_table();
+                // Runs after care_result_table, so the flags are read for the resolved Diab_time.
+                // diab then holds whatever the server returns for that key, or 111 on failure.
+                GetIsCharege(UserShare.usercode, Diab_time.ToString());
                 care_result_last_table();
 
                 // strtemp is set by the opener. "diab" ticks the summary report, not the diabetes
@@ -498,14 +497,13 @@ namespace WellReport
                     switch (dt3.Columns[i].ColumnName)
                     {
                         case "bmi":
-                            // BMI bands: below 18.5 is status1, above 24 is status2, anything from
-                            // 18.5 to 24 inclusive is status3. Example: 24.0 lands in status3 and
-                            // 24.1 in status2.
+                            // BMI bands: below 18.5 is status1, 24 or more is status2, 18.5 to
+                            // under 24 is status3.
                             if (Convert.ToDouble(temp) < 18.5)
                             {
                                 row["l_bmi_status1"] = "☆";
                             }
-                            else if (Convert.ToDouble(temp) > 24)
+                            else if (Convert.ToDouble(temp) >= 24)
                             {
                                 row["l_bmi_status2"] = "☆";
                             }
@@ -638,14 +636,13 @@ namespace WellReport
                             }
                             break;
                         case "grade":
-                            // A grade of exactly 80 fails both of the first two tests and gets
-                            // status3, the same as a grade of 100 or more. Example: 79 gives
-                            // status1, 85 gives status2, 80 gives status3.
+                            // Grade: below 80 is status1, 80 to 99 is status2, 100 or more is
+                            // status3.
                             if (Convert.ToInt32(temp) < 80)
                             {
                                 row["l_grade_status1"] = "☆";
                             }
-                            else if (Convert.ToInt32(temp) > 80 && Convert.ToInt32(temp) < 100)
+                            else if (Convert.ToInt32(temp) >= 80 && Convert.ToInt32(temp) < 100)
                             {
                                 row["l_grade_status2"] = "☆";
                             }
@@ -666,6 +663,7 @@ namespace WellReport
             _life_data.Name = "SelmenexReport_Care_Result_Life_Data";
             _life_data.Value = dt2;
             reportViewer.LocalReport.DataSources.Add(_life_data);
+            reportViewer.RefreshReport();
         }
 
         #endregion
@@ -1899,8 +1897,7 @@ namespace WellReport
             dt.Columns.Add("danger7", typeof(string));
             dt.Columns.Add("danger8", typeof(string));
             dt.Columns.Add("advice", typeof(string));
-            // Weight bands: below 18.5, 18.5 to 23.9, 24 to 27.9, and everything else. A BMI
-            // between 23.9 and 24, such as 23.95, falls through to the last band, address4.
+            // Weight bands: below 18.5, 18.5 to under 24, 24 to under 28, and 28 or more.
             if (Convert.ToDouble(dt.Rows[0]["bmi"]) < 18.5)
             {
                 dt.Rows[0]["address1"] = "☆";
@@ -1909,7 +1906,7 @@ namespace WellReport
                 dt.Rows[0]["address3"] = " ";
                 dt.Rows[0]["address4"] = " ";
             }
-            else if (Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
+            else if (Convert.ToDouble(dt.Rows[0]["bmi"]) < 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
             {
                 dt.Rows[0]["address2"] = "☆";
 
@@ -1917,7 +1914,7 @@ namespace WellReport
                 dt.Rows[0]["address3"] = " ";
                 dt.Rows[0]["address4"] = " ";
             }
-            else if (Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
+            else if (Convert.ToDouble(dt.Rows[0]["bmi"]) < 28 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
             {
                 dt.Rows[0]["address3"] = "☆";
 
@@ -1938,9 +1935,7 @@ namespace WellReport
             // star or "", so all eight are always filled.
             if (dt.Rows[0]["gender"].ToString() == "男")
             {
-                // A waist of exactly 95 (or 90 for women) satisfies both the middle and the upper
-                // band. Both of their stars are set.
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
                 {
                     dt.Rows[0]["danger1"] = "☆";
                 }
@@ -1949,7 +1944,7 @@ namespace WellReport
                     dt.Rows[0]["danger1"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28)
                 {
                     dt.Rows[0]["danger4"] = "☆";
                 }
@@ -1958,7 +1953,7 @@ namespace WellReport
                     dt.Rows[0]["danger4"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 28)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 85 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 28)
                 {
                     dt.Rows[0]["danger7"] = "☆";
                 }
@@ -1967,7 +1962,7 @@ namespace WellReport
                     dt.Rows[0]["danger7"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) < 85 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) < 85 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
                 {
                     dt.Rows[0]["danger3"] = "☆";
                 }
@@ -1985,7 +1980,7 @@ namespace WellReport
                     dt.Rows[0]["danger6"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 24)
                 {
                     dt.Rows[0]["danger2"] = "☆";
                 }
@@ -1994,7 +1989,7 @@ namespace WellReport
                     dt.Rows[0]["danger2"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 95 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28)
                 {
                     dt.Rows[0]["danger5"] = "☆";
                 }
@@ -2014,7 +2009,7 @@ namespace WellReport
             }
             else
             {
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
                 {
                     dt.Rows[0]["danger1"] = "☆";
                 }
@@ -2023,7 +2018,7 @@ namespace WellReport
                     dt.Rows[0]["danger1"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28)
                 {
                     dt.Rows[0]["danger4"] = "☆";
                 }
@@ -2032,7 +2027,7 @@ namespace WellReport
                     dt.Rows[0]["danger4"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) <= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 28)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 80 && Convert.ToInt32(dt.Rows[0]["waist_line"]) < 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 28)
                 {
                     dt.Rows[0]["danger7"] = "☆";
                 }
@@ -2041,7 +2036,7 @@ namespace WellReport
                     dt.Rows[0]["danger7"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) < 80 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) < 80 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24)
                 {
                     dt.Rows[0]["danger3"] = "☆";
                 }
@@ -2059,7 +2054,7 @@ namespace WellReport
                     dt.Rows[0]["danger6"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 24)
                 {
                     dt.Rows[0]["danger2"] = "☆";
                 }
@@ -2068,7 +2063,7 @@ namespace WellReport
                     dt.Rows[0]["danger2"] = "";
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) <= 27.9)
+                if (Convert.ToInt32(dt.Rows[0]["waist_line"]) >= 90 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) < 28)
                 {
                     dt.Rows[0]["danger5"] = "☆";
                 }
@@ -2095,7 +2090,7 @@ namespace WellReport
             // shown as 64.
             string wt = (Convert.ToInt32((21) * (Convert.ToDouble(dt.Rows[0]["body_height"]) * 0.01 * (Convert.ToDouble(dt.Rows[0]["body_height"]) * 0.01)))).ToString();
             // Inside the normal band the weight advice is left out. Elsewhere it is appended.
-            if (Convert.ToDouble(dt.Rows[0]["bmi"]) <= 23.9 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
+            if (Convert.ToDouble(dt.Rows[0]["bmi"]) < 24 && Convert.ToDouble(dt.Rows[0]["bmi"]) >= 18.5)
             {
                 dt.Rows[0]["advice"] = "☆表示您目前所在位置。根据您的体检结果，您的体重指数是" + bmi + "体重(公斤)/身高（米）的平方，腰围是" + dt.Rows[0]["waist_line"] + "厘米。";
             }
@@ -2527,11 +2522,12 @@ namespace WellReport
                 };
 
                 WellHelper.SqlHelper.ExecuteNonQuery(WellHelper.SqlHelper.Connection, CommandType.StoredProcedure, "SP_UpdateResult", ps);
+                this.diab = Convert.ToInt32(strresult);
 
                 OleDbParameter[] ps1 = new OleDbParameter[]{
+                    new OleDbParameter("@ischarge",strresult),
                     new OleDbParameter("@user_code",WellHelper.UserShare.usercode),
-                    new OleDbParameter("@user_times",this.Diab_time),
-                    new OleDbParameter("@ischarge",strresult)
+                    new OleDbParameter("@user_times",this.Diab_time)
                 };
                 // OleDb parameters are bound by position, not by name. ps1 has to list its values
                 // in the order the placeholders appear in this statement for each value to land on

@@ -1,0 +1,340 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using WellHelper;
+using WellReport;
+using Xunit;
+
+namespace WellMain.Tests
+{
+    // The report window as the main window opens it, on a local database with one user's records.
+    [Collection("Server")]
+    public class ReportTests
+    {
+        private readonly List<string> messages = new List<string>();
+
+        public ReportTests()
+        {
+            LocalDb.Fresh();
+            UserShare.usercode = "100001"; UserShare.usename = "tester"; UserShare.sexx = 1; UserShare.borndate = new DateTime(1970, 5, 1);
+            LocalDb.Exec("insert into well_reg_userinfo(user_code,user_name,gender,birth_date) values('100001','tester',1,'1970-05-01')");
+            Assessment(1, 70, "25", "无", "2025-06-01");
+            Assessment(2, 85, "26.1", "有", "2026-01-02");
+            Bmi(80, 90, 26.1, "2026-01-02");
+            Bmi(78, 88, 25.5, "2026-02-02");
+            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001',150,95,'2026-01-03'),('100001',135,85,'2026-02-03')");
+            // The server's copy of the assessment, as the evaluation uploads it: no paid report opened yet.
+            Server.Scalar("delete from well_care_result where user_code='100001' and user_times=2");
+            Server.Scalar("insert into well_care_result(user_code,user_times,ischarge) values('100001',2,'111')");
+            LocalDb.Exec("insert into well_care_nur_result values('100001',1,200,350,150,100,20,50,40,100,30,8,0,10,60,70,300,2000,27.456,14,58.5,40,'2026-01-02',1500)");
+        }
+
+        private static void Assessment(int times, int grade, string bmi, string family, string day)
+        {
+            LocalDb.Exec("insert into well_care_result(user_code,user_times,isdiab,iscardiopathy,islungcancer,diab_yourrisk,diab_youidealrisk,diab_youaveragerisk,"
+                + "cardiopathy_yourisk,cardiopathy_youidealrisk,cardiopathy_youaveragerisk,lung_yourisk,lung_youidealrisk,lung_youaveragerisk,factage,appraiseage,idealage,longage,"
+                + "grade,bmi,act_level,smoking_status,flesh,grain,vegetable,fruit,mentality,sleep,fasting_bg,triglycerin,hdlc,sbp,hbp,smoke_index,diab_family_his,age_risk,bmi_risk,input_time,ischarge) "
+                + "values('100001'," + times + ",'1','1','1','12.5','6','1.2','8','4','0.95','0.5','0.3','0.6',55,52,48,4," + grade + ",'" + bmi + "','不足','吸烟',100,300,250,100,'适量','不足','5.6','1.5','1.2',130,85,'200','"
+                + family + "',3,2,'" + day + " 10:00:00','111')");
+        }
+
+        private static void Bmi(double weight, double waist, double bmi, string day, int gender = 1)
+        {
+            LocalDb.Exec("insert into well_bmi_record(user_code,body_weight,body_height,waist_line,bmi,gender,input_time) values('100001'," + weight + ",175," + waist + "," + bmi + "," + gender + ",'" + day + " 09:00:00')");
+        }
+
+        [Fact]
+        public void SummaryShowsTheAssessmentAgainstTheOneBefore()
+        {
+            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 }, null);
+            Assert.Empty(messages);
+            Assert.Equal(9, shown.Count);
+            Assert.Equal(2, shown["SelmenexReport_Care_Result_well_care_result"].Rows[0]["user_times"]);
+            Assert.Equal("tester", shown["SelmenexReport_Care_Result_User_Basic_Data"].Rows[0]["username"]);
+            Assert.Equal("高危", shown["SelmenexReport_Care_Result_well_care_diabrisk"].Rows[0]["age_risk"]);
+            Assert.Equal("不好", shown["SelmenexReport_Care_Result_Diab_Change_Data"].Rows[0]["diab_family_his"]);
+            DataRow multiple = shown["SelmenexReport_Care_Result_well_care_multiple"].Rows[0];
+            Assert.Equal(new object[] { "高于一般人群", "相当于一般人群", "低于一般人群", 85, 70 }, multiple.ItemArray);
+        }
+
+        [Fact]
+        public void LifestyleMarksEachHabit()
+        {
+            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 }, "checkBox_Life");
+            Assert.True(shown.ContainsKey("SelmenexReport_Care_Result_well_care_liferisk"));
+            DataRow life = shown["SelmenexReport_Care_Result_Life_Data"].Rows[0];
+            foreach (string star in new[] { "l_bmi_status2", "l_body_status1", "l_smoke_status1", "l_meat_status2", "l_vege_status1", "l_fruit_status1", "l_grade_status2" })
+                Assert.Equal("☆", life[star]);
+        }
+
+        [Fact]
+        public void WeightShowsTheChosenRecordAndItsTrend()
+        {
+            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "weight", bmino = "2" }, null);
+            DataRow weight = shown["ReportDS_DT_Weight"].Rows[0];
+            Assert.Equal("☆", weight["address3"]);
+            Assert.Equal("☆", weight["danger4"]);
+            Assert.Contains("体重指数是25.47", weight["advice"].ToString());
+            Assert.Contains("建议您目前的体重控制在64公斤左右", weight["advice"].ToString());
+            Assert.Equal(new object[] { "2026-01-02", "2026-02-02" }, Column(shown["ReportDS_DT_Bmi"], "input_time"));
+        }
+
+        [Fact]
+        public void BloodPressureShowsTheChosenRecordAndItsTrend()
+        {
+            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "hbp", hbpno = "1" }, null);
+            DataRow hbp = shown["ReportDS_DT_Hbp"].Rows[0];
+            Assert.Equal("☆", hbp["hbp3"]);
+            Assert.Contains("您的血压属于轻度高血压", hbp["advice"].ToString());
+            Assert.Equal(new object[] { "2026-01-03" }, Column(shown["ReportDS_DT_Hbps"], "input_time"));
+        }
+
+        [Fact]
+        public void DietMarksEachFoodAgainstItsLimit()
+        {
+            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "food", Servertime = 1 }, null);
+            Assert.Equal(1, shown["SelmenexReport_Care_Result_well_care_nur_result"].Rows[0]["user_times"]);
+            DataRow control = shown["SelmenexReport_Care_Result_Care_Nur_Control"].Rows[0];
+            foreach (string star in new[] { "grain_star", "fruit_star", "egg_star", "flesh_star", "milk_star", "salt_star", "oil_star", "water_star" })
+                Assert.Equal("☆", control[star]);
+            Assert.Equal(DBNull.Value, control["vegetable_star"]);
+            Assert.Contains("脂肪功能比是27.46%", control["foodadvice"].ToString());
+            Assert.Contains("碳水化合物功能比是58.50%", control["foodadvice"].ToString());
+        }
+
+        // BMI bands <18.5, 18.5-<24, 24-<28, >=28; waist bands (men) <85, 85-<95, >=95, (women) <80, 80-<90, >=90.
+        [Theory]
+        [InlineData(18.4, 80, 1, 1, 0)]
+        [InlineData(18.5, 84, 1, 2, 0)]
+        [InlineData(23.95, 90, 1, 2, 1)]
+        [InlineData(24, 84, 1, 3, 3)]
+        [InlineData(27.95, 95, 1, 3, 5)]
+        [InlineData(28, 100, 1, 4, 8)]
+        [InlineData(22, 90, 2, 2, 2)]
+        public void WeightBandAndWaistRisk(double bmi, double waist, int gender, int band, int danger)
+        {
+            Bmi(70, waist, bmi, "2026-03-01", gender);
+            DataRow row = Show(new FrmReport { strtemp = "weight", bmino = "3" }, null)["ReportDS_DT_Weight"].Rows[0];
+            for (int i = 1; i <= 4; i++) Assert.Equal(i == band ? "☆" : " ", row["address" + i]);
+            for (int i = 1; i <= 8; i++) Assert.Equal(i == danger ? "☆" : "", row["danger" + i]);
+        }
+
+        [Theory]
+        [InlineData(79, "18.4", 1, 1)]
+        [InlineData(80, "18.5", 2, 3)]
+        [InlineData(99, "23.9", 2, 3)]
+        [InlineData(100, "24", 3, 2)]
+        public void LifestyleGradeAndBmiBands(int grade, string bmi, int gradeStatus, int bmiStatus)
+        {
+            LocalDb.Exec("update well_care_result set grade=" + grade + ",bmi='" + bmi + "' where user_times=2");
+            DataRow life = Show(new FrmReport { strtemp = "diab", Diab_time = 2 }, "checkBox_Life")["SelmenexReport_Care_Result_Life_Data"].Rows[0];
+            for (int i = 1; i <= 3; i++)
+            {
+                Assert.Equal(i == gradeStatus ? "☆" : "", life["l_grade_status" + i].ToString());
+                Assert.Equal(i == bmiStatus ? "☆" : "", life["l_bmi_status" + i].ToString());
+            }
+        }
+
+        [Theory]
+        [InlineData(119, 79, 1)]
+        [InlineData(125, 75, 2)]
+        [InlineData(118, 95, 3)]
+        [InlineData(165, 100, 4)]
+        [InlineData(120, 110, 5)]
+        public void BloodPressureGrade(int sbp, int dbp, int grade)
+        {
+            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001'," + sbp + "," + dbp + ",'2026-03-03')");
+            DataRow row = Show(new FrmReport { strtemp = "hbp", hbpno = "3" }, null)["ReportDS_DT_Hbp"].Rows[0];
+            for (int i = 1; i <= 5; i++) Assert.Equal(i == grade ? "☆" : "", row["hbp" + i]);
+        }
+
+        [Fact]
+        public void PaidReportsRefuseWithTooFewStars()
+        {
+            Server.Scalar("update well_user_step set healthstars=5 where user_code='100001'");
+            FrmReport f = new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 };
+            List<string> reports = new List<string>();
+            Open(f, delegate
+            {
+                foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung" })
+                {
+                    Click(f, box);
+                    reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource);
+                }
+            }, null);
+            Assert.Equal(new[] { "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。" }, messages);
+            Assert.All(reports, r => Assert.Equal("WellReport.info.rdlc", r));
+            Assert.Equal("5", Server.Scalar("select healthstars from well_user_step where user_code='100001'"));
+        }
+
+        [Fact]
+        public void PaidReportsShowOncePaidAndThenFree()
+        {
+            Server.Scalar("update well_user_step set healthstars=30 where user_code='100001'");
+            FrmReport f = new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 };
+            List<string> reports = new List<string>();
+            Open(f, delegate
+            {
+                foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung", "checkBox_Info", "checkBox_Lung" })
+                {
+                    Click(f, box);
+                    reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource + " " + Shown(f).Count);
+                }
+            }, null);
+            // The window opened from the weight page finds the assessment's reports paid as well.
+            FrmReport w = new FrmReport { strtemp = "weight", bmino = "2" };
+            Open(w, delegate { Click(w, "checkBox_Diab"); reports.Add(Viewer(w).LocalReport.ReportEmbeddedResource + " " + Shown(w).Count); }, null);
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "WellReport.Diab.rdlc 9", "WellReport.Icvd.rdlc 9", "WellReport.Lung.rdlc 9", "WellReport.info.rdlc 9", "WellReport.Lung.rdlc 9", "WellReport.Diab.rdlc 9" }, reports);
+            Assert.Equal("0", Server.Scalar("select healthstars from well_user_step where user_code='100001'"));
+            Assert.Equal("222", Server.Scalar("select ischarge from well_care_result where user_code='100001' and user_times=2"));
+            Assert.Equal("222", LocalDb.Scalar("select ischarge from well_care_result where user_code='100001' and user_times=2"));
+        }
+
+        [Fact]
+        public void PrintOffersThePrintDialogForTheShownReport()
+        {
+            FrmReport f = new FrmReport { strtemp = "weight", bmino = "2" };
+            List<string> dialogs = new List<string>();
+            Open(f, delegate { ((Button)Find(f, "button_ReportPrint")).PerformClick(); }, delegate (Form d)
+            {
+                dialogs.Add(d.Text + " " + Viewer(f).LocalReport.DataSources[0].Name);
+                Press(d, "Cancel");
+            });
+            Assert.Equal(new[] { "Print ReportDS_DT_Weight" }, dialogs);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void RefreshRedrawsTheShownReport()
+        {
+            FrmReport f = new FrmReport { strtemp = "hbp", hbpno = "1" };
+            TabPage before = null, after = null;
+            Dictionary<string, DataTable> shown = null;
+            Open(f, delegate
+            {
+                before = ((TabControl)Viewer(f).Controls[0]).TabPages[0];
+                ((Button)Find(f, "button_RefreshReport")).PerformClick();
+                after = ((TabControl)Viewer(f).Controls[0]).TabPages[0];
+                shown = Shown(f);
+            }, null);
+            Assert.NotSame(before, after);
+            Assert.Equal(new[] { "ReportDS_DT_Hbp", "ReportDS_DT_Hbps" }, shown.Keys);
+            Assert.Equal(150, shown["ReportDS_DT_Hbp"].Rows[0]["sbp"]);
+        }
+
+        [Fact]
+        public void ExportWritesTheShownReportAsXlsAndPdf()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "wellreport-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            FrmReport f = new FrmReport { strtemp = "hbp", hbpno = "1" };
+            string file = null;
+            Open(f, delegate
+            {
+                foreach (string name in new[] { "report.xls", "report.pdf" })
+                {
+                    file = Path.Combine(dir, name);
+                    // The file is written, then opened with the desktop's program for it, which Mono cannot start here.
+                    try { ((Button)Find(f, "button_ReportExport")).PerformClick(); } catch (Win32Exception) { }
+                }
+            }, delegate (Form d)
+            {
+                foreach (Control c in d.Controls)
+                {
+                    ComboBox box = c as ComboBox;
+                    if (box == null || box.GetType() != typeof(ComboBox)) continue;
+                    if (box.DropDownStyle == ComboBoxStyle.DropDownList) box.SelectedIndex = file.EndsWith(".xls") ? 0 : 1;
+                    else box.Text = file;
+                }
+                Press(d, "Save");
+            });
+            foreach (string name in new[] { "report.xls", "report.pdf" })
+            {
+                string text = File.ReadAllText(Path.Combine(dir, name));
+                Assert.Contains("ReportDS_DT_Hbp", text);
+                Assert.Contains("您的血压属于轻度高血压", text);
+                Assert.Contains("ReportDS_DT_Hbps", text);
+            }
+            Directory.Delete(dir, true);
+        }
+
+        private static void Press(Form dialog, string text)
+        {
+            foreach (Control c in dialog.Controls)
+                if (c is Button && c.Text == text) { ((Button)c).PerformClick(); return; }
+        }
+
+        private static ReportViewer Viewer(FrmReport f)
+        {
+            return (ReportViewer)Find(f, "reportViewer");
+        }
+
+        private static object[] Column(DataTable table, string name)
+        {
+            object[] values = new object[table.Rows.Count];
+            for (int i = 0; i < values.Length; i++) values[i] = table.Rows[i][name];
+            return values;
+        }
+
+        // Opens the form as the opener would (fields set, ShowDialog); once it is shown ticks the box named tick (if any),
+        // reads what the viewer shows, then closes it.
+        private Dictionary<string, DataTable> Show(FrmReport f, string tick)
+        {
+            Dictionary<string, DataTable> shown = null;
+            Open(f, delegate
+            {
+                if (tick != null) Click(f, tick);
+                shown = Shown(f);
+            }, null);
+            return shown;
+        }
+
+        // Runs act once the form is shown, then closes it. Message boxes that come up are closed and their texts (Mono's
+        // message box keeps it in msgbox_text) kept in messages; any other dialog is handed to dialog.
+        private void Open(FrmReport f, Action act, Action<Form> dialog)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form o in Application.OpenForms)
+                {
+                    if (o == f || !o.Visible) continue;
+                    FieldInfo text = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null) { messages.Add((string)text.GetValue(o)); o.Close(); }
+                    else if (dialog != null) dialog(o);
+                    return;
+                }
+            };
+            f.Shown += delegate { act(); f.Close(); };
+            timer.Start();
+            f.ShowDialog();
+            timer.Dispose();
+        }
+
+        // A mouse click on the control (a check box ticks itself and raises CheckStateChanged as well).
+        private static void Click(FrmReport f, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(f, name), new object[] { EventArgs.Empty });
+        }
+
+        private static Control Find(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0];
+        }
+
+        // Each data source the viewer shows, by name.
+        private static Dictionary<string, DataTable> Shown(FrmReport f)
+        {
+            Dictionary<string, DataTable> shown = new Dictionary<string, DataTable>();
+            foreach (TabPage page in ((TabControl)Find(f, "reportViewer").Controls[0]).TabPages)
+                shown[page.Text] = (DataTable)((DataGridView)page.Controls[0]).DataSource;
+            return shown;
+        }
+    }
+}

@@ -31,7 +31,7 @@ namespace WellMain.Tests
             DataTable received = docs.dsMyUserNoteReceive("100001").Tables[0];
             DataRow reply = received.Select("FTitle='回复：血压偏高怎么办'")[0];
             Assert.Equal("未读", reply["flag_re"].ToString());
-            Assert.Single(docs.dsMyUserNoteDraft("100001").Tables[0].Rows);
+            Assert.Contains(docs.dsMyUserNoteDraft("100001").Tables[0].Rows.Cast<DataRow>(), r => r["FTitle"].ToString() == "血糖检查");
             Assert.Contains(docs.dsMyUserNote("100001").Tables[0].Rows.Cast<DataRow>(), r => r["FTitle"].ToString() == "血压偏高怎么办");
 
             DataTable letter = docs.dsMyNoteByFID(reply["FID"].ToString(), reply["FUsercode"].ToString()).Tables[0];

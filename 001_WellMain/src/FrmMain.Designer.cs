@@ -249,10 +249,10 @@ namespace WellMain
             this.Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Panel_HBP_Bot = new System.Windows.Forms.Panel();
             this.bloodredata = new System.Windows.Forms.Label();
             this.simpleButton12 = new System.Windows.Forms.Button();
@@ -1549,10 +1549,10 @@ namespace WellMain
                         this.Column10,
                         this.Column5,
                         this.Column6,
-                        this.Column13,
                         this.Column7,
-                        this.Column8,
-                        this.Column9});
+                        this.Column9,
+                        this.Column13,
+                        this.Column8});
             this.dataGridView2.AllowUserToAddRows = false;
             this.dataGridView2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView2.Name = "dataGridView2";
@@ -1567,18 +1567,19 @@ namespace WellMain
             this.Column6.DataPropertyName = "sbp";
             this.Column6.HeaderText = "收缩压";
             this.Column6.Name = "Column6";
-            this.Column13.DataPropertyName = "dbp";
-            this.Column13.HeaderText = "舒张压";
-            this.Column13.Name = "Column13";
-            this.Column7.DataPropertyName = "HBP7";
-            this.Column7.HeaderText = "HBP7T";
+            this.Column7.DataPropertyName = "dbp";
+            this.Column7.HeaderText = "舒张压";
             this.Column7.Name = "Column7";
-            this.Column8.DataPropertyName = "HBP8";
-            this.Column8.HeaderText = "HBP8T";
-            this.Column8.Name = "Column8";
             this.Column9.DataPropertyName = "input_time";
             this.Column9.HeaderText = "录入时间";
             this.Column9.Name = "Column9";
+            this.Column13.DataPropertyName = "user_code";
+            this.Column13.HeaderText = "用户编码";
+            this.Column13.Name = "Column13";
+            this.Column13.Visible = false;
+            this.Column8.HeaderText = "备注";
+            this.Column8.Name = "Column8";
+            this.Column8.Visible = false;
             this.Panel_HBP_Bot.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.bloodredata,
                         this.simpleButton12,

@@ -903,6 +903,8 @@ namespace WellMain
             this.picheal4.Location = new System.Drawing.Point(220, 30);
             this.picheal4.Name = "picheal4";
             this.picheal4.Size = new System.Drawing.Size(24, 24);
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.RowCount = 11;
             this.tableLayoutPanel1.Controls.Add(this.label152, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.Pre_01, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.label161, 0, 1);
@@ -925,10 +927,8 @@ namespace WellMain
             this.tableLayoutPanel1.Controls.Add(this.Pre_10, 1, 9);
             this.tableLayoutPanel1.Controls.Add(this.label167, 0, 10);
             this.tableLayoutPanel1.Controls.Add(this.Pre_11, 1, 10);
-            this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(10, 60);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.RowCount = 11;
             this.tableLayoutPanel1.Size = new System.Drawing.Size(380, 300);
             this.label152.AutoSize = true;
             this.label152.Name = "label152";
@@ -2043,15 +2043,15 @@ namespace WellMain
             this.panel5.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(848, 40);
+            this.tableLayoutPanel2.ColumnCount = 2;
+            this.tableLayoutPanel2.RowCount = 1;
             this.tableLayoutPanel2.Controls.Add(this.panel6, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.panel4, 1, 0);
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel2.ColumnCount = 2;
             this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
-            this.tableLayoutPanel2.RowCount = 1;
             this.tableLayoutPanel2.Size = new System.Drawing.Size(848, 330);
             this.panel6.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.label46,

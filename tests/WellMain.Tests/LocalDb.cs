@@ -1,33 +1,37 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Windows.Forms;
 using WellHelper;
 
 namespace WellMain.Tests
 {
-    // A fresh local database (Selmenex.sql run by sqlite3, as the build does) made the program's database.
-    internal static class LocalDb
+    // A fresh local database made from Selmenex.sql at the place the program reads it (StartupPath\Selmenex.dll).
+    public static class LocalDb
     {
-        public static string Fresh()
+        public static void Fresh()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "wellmain-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, "Selmenex.dll");
-            ProcessStartInfo psi = new ProcessStartInfo("sqlite3", "-bail \"" + file + "\"") { UseShellExecute = false, RedirectStandardInput = true };
-            using (Process p = Process.Start(psi))
-            {
-                p.StandardInput.Write(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Selmenex.sql")));
-                p.StandardInput.Close();
-                p.WaitForExit();
-                if (p.ExitCode != 0) throw new InvalidOperationException("Selmenex.sql failed");
-            }
-            AccessHelper.sysconnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
-            return file;
+            string db = Path.Combine(Application.StartupPath, "Selmenex.dll");
+            File.Delete(db);
+            Process p = Process.Start(new ProcessStartInfo("sh", "-c 'sqlite3 -bail Selmenex.dll < Selmenex.sql'") { UseShellExecute = false, WorkingDirectory = Application.StartupPath });
+            p.WaitForExit();
+            Assert(p.ExitCode == 0, "sqlite3 failed");
+        }
+
+        public static int Exec(string sql)
+        {
+            return AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, sql);
         }
 
         public static string Scalar(string sql)
         {
-            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, System.Data.CommandType.Text, sql));
+            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, sql));
+        }
+
+        private static void Assert(bool ok, string message)
+        {
+            if (!ok) throw new InvalidOperationException(message);
         }
     }
 }

@@ -28,10 +28,10 @@ namespace WellData
         {
             using (OleDbConnection conn = new OleDbConnection(connection))
             {
-                OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM " + table.TableName + " WHERE user_code = ? AND user_times = ?", conn);
-                adapter.SelectCommand.Parameters.Add(new OleDbParameter("user_code", user_code));
-                adapter.SelectCommand.Parameters.Add(new OleDbParameter("user_times", user_times));
-                adapter.Fill(table);
+                OleDbCommand command = new OleDbCommand("SELECT * FROM " + table.TableName + " WHERE user_code = ? AND user_times = ?", conn);
+                command.Parameters.Add(new OleDbParameter("user_code", user_code));
+                command.Parameters.Add(new OleDbParameter("user_times", user_times));
+                new OleDbDataAdapter(command).Fill(table);
             }
             return table;
         }

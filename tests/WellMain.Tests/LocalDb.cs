@@ -5,6 +5,9 @@ using System.IO;
 using System.Windows.Forms;
 using WellHelper;
 
+// Every test class shares the program's one local database file.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WellMain.Tests
 {
     // A fresh local database made from Selmenex.sql at the place the program reads it (StartupPath\Selmenex.dll).

@@ -4,7 +4,7 @@ CREATE TABLE well_reg_userinfo (
   user_code TEXT, user_name TEXT, user_pwd TEXT, user_type TEXT, gender INT, birth_date DATETIME, email TEXT,
   province_id TEXT, city_id TEXT, area_id TEXT, regip TEXT, rec_user TEXT, occupation TEXT, nation_code TEXT,
   ed_background TEXT, marital_status TEXT, post_code TEXT, name TEXT, address TEXT, tel TEXT, mobile TEXT,
-  agent_id TEXT, endip TEXT, IsState INT);
+  agent_id TEXT, endip TEXT, IsState INT, user_times INT, reg_time DATETIME, last_time DATETIME);
 
 CREATE TABLE well_bmi_record (
   bmino INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, body_height DOUBLE, waist_line DOUBLE,
@@ -14,7 +14,8 @@ CREATE TABLE well_hbp_record (
   hbp_id INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, sbp INT, dbp INT, input_time DATETIME);
 
 CREATE TABLE Well_Sport_Record (
-  S_ID INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, S_Hot DOUBLE, input_time DATETIME);
+  S_ID INTEGER PRIMARY KEY AUTOINCREMENT, user_code TEXT, body_weight DOUBLE, S_Hot DOUBLE, input_time DATETIME, S_Type TEXT,
+  S_Time DOUBLE);
 
 CREATE TABLE well_care_data (
   user_code TEXT, user_times INT, input_time DATETIME, flag INT DEFAULT 0, flag_risk INT DEFAULT 0, disease_his TEXT,
@@ -120,6 +121,3 @@ INSERT INTO well_nation VALUES ('01', '汉族'), ('02', '蒙古族'), ('03', '�
 INSERT INTO well_education VALUES ('1', '小学'), ('2', '初中'), ('3', '高中/中专'), ('4', '大专'), ('5', '本科'), ('6', '研究生');
 INSERT INTO well_marital_status VALUES ('1', '未婚'), ('2', '已婚'), ('3', '离异'), ('4', '丧偶');
 INSERT INTO well_gender VALUES ('1', '男'), ('2', '女');
-
--- Read by DiabBLL.GetUpXml (the spelling of the code) and written by WellRisk.HealthQuestion.
-ALTER TABLE well_care_data ADD COLUMN dieease_sd TEXT;

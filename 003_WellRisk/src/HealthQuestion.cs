@@ -24,7 +24,7 @@ namespace WellRisk
 
         private static readonly string[] Diseases = { "1型糖尿病", "2型糖尿病", "高血压", "高血脂", "冠心病", "脑卒中", "肺炎", "支气管炎", "肺气肿", "肺结核", "肺癌", "慢阻肺" };
         private static readonly string[] FamilyDiseases = { "骨疾病", "糖尿病", "神经精神疾病", "心肌疾病", "颈肌疾病", "其他" };
-        private static readonly string[] Relatives = { "disease_f", "disease_m", "disease_bs", "dieease_sd", "disease_gp" };
+        private static readonly string[] Relatives = { "disease_f", "disease_m", "disease_bs", "disease_sd", "disease_gp" };
         private static readonly string[] RelativeNames = { "父亲", "母亲", "兄弟姐妹", "子女", "祖父母" };
         private static readonly string[] RelativeQuestions = { "亲属40岁前患糖尿病", "男性亲属55岁前患冠心病", "女性亲属65岁前患冠心病" };
         private static readonly string[] Drinks = { "红酒", "黄酒", "啤酒", "白酒" };

@@ -77,7 +77,6 @@ namespace WellMain
             this.reccount2 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.pgrgressbarloading = new System.Windows.Forms.ProgressBar();
-            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ucMenuItem1 = new WindowControl.UCMenuItem();
             this.pl_evaluate_result = new System.Windows.Forms.Panel();
             this.pl_sharecon = new System.Windows.Forms.Panel();
@@ -411,20 +410,21 @@ namespace WellMain
             this.tabPage13 = new System.Windows.Forms.TabPage();
             this.flowLayoutPanelmydoc = new System.Windows.Forms.FlowLayoutPanel();
             this.tabPage15 = new System.Windows.Forms.TabPage();
-            this.panel10 = new System.Windows.Forms.Panel();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.panel11 = new System.Windows.Forms.Panel();
+            this.panel10 = new System.Windows.Forms.Panel();
             this.panel7 = new System.Windows.Forms.Panel();
             this.dataGridViewnote = new System.Windows.Forms.DataGridView();
             this.FID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FTitle = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dr_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.flag_re = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FContent = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FUsercode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.FDoccode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column16 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column18 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panelnote = new System.Windows.Forms.Panel();
             this.richTextBox1 = new System.Windows.Forms.RichTextBox();
@@ -732,21 +732,16 @@ namespace WellMain
             this.pgrgressbarloading.Location = new System.Drawing.Point(600, 3);
             this.pgrgressbarloading.Name = "pgrgressbarloading";
             this.pgrgressbarloading.Size = new System.Drawing.Size(200, 18);
-            this.splitContainer1.Panel1.Controls.Add(this.ucMenuItem1);
-            this.splitContainer1.Panel2.Controls.AddRange(new System.Windows.Forms.Control[] {
-                        this.pl_evaluate_result,
-                        this.Panel_Main,
-                        this.Tab_HealthManage,
-                        this.Tab_UserInfo,
-                        this.pl_hospital,
-                        this.pl_rss});
-            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
-            this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Size = new System.Drawing.Size(1000, 621);
-            this.splitContainer1.SplitterDistance = 140;
-            this.ucMenuItem1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucMenuItem1.Dock = System.Windows.Forms.DockStyle.Top;
             this.ucMenuItem1.Name = "ucMenuItem1";
+            this.ucMenuItem1.Size = new System.Drawing.Size(1000, 72);
+            this.ucMenuItem1.SelfClick1 += new System.EventHandler(this.toolStripButton1_Click);
+            this.ucMenuItem1.SelfClick2 += new System.EventHandler(this.illMenuItem_Click);
+            this.ucMenuItem1.SelfClick3 += new System.EventHandler(this.AllhospitalStripMenuItem_Click);
+            this.ucMenuItem1.SelfClick4 += new System.EventHandler(this.InformationStripButton_ButtonClick);
+            this.ucMenuItem1.SelfClick5 += new System.EventHandler(this.simpleButton21_Click);
+            this.ucMenuItem1.SelfClick7 += new System.EventHandler(this.TSMItemNote_Click);
+            this.ucMenuItem1.SelfClick8 += new System.EventHandler(this.jkzixun_Click);
             this.ucMenuItem1.SelfClick9 += new System.EventHandler(this.ucMenuItem1_SelfClick9);
             this.pl_evaluate_result.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.pl_sharecon,
@@ -754,9 +749,9 @@ namespace WellMain
                         this.panel33});
             this.pl_evaluate_result.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.pl_evaluate_result.BackColor = System.Drawing.Color.White;
-            this.pl_evaluate_result.Location = new System.Drawing.Point(0, 26);
+            this.pl_evaluate_result.Location = new System.Drawing.Point(0, 153);
             this.pl_evaluate_result.Name = "pl_evaluate_result";
-            this.pl_evaluate_result.Size = new System.Drawing.Size(856, 545);
+            this.pl_evaluate_result.Size = new System.Drawing.Size(1000, 473);
             this.pl_evaluate_result.SizeChanged += new System.EventHandler(this.pl_evaluate_result_SizeChanged);
             this.pl_sharecon.Controls.Add(this.pictureBox61);
             this.pl_sharecon.Controls.Add(this.label116);
@@ -1779,7 +1774,7 @@ namespace WellMain
             this.btnupself.Location = new System.Drawing.Point(60, 80);
             this.btnupself.Name = "btnupself";
             this.btnupself.Size = new System.Drawing.Size(100, 25);
-            this.btnupself.Text = "自尊测试";
+            this.btnupself.Text = "自我评价";
             this.btnupself.Click += new System.EventHandler(this.btnupself_Click);
             this.btnupdepress.Location = new System.Drawing.Point(210, 80);
             this.btnupdepress.Name = "btnupdepress";
@@ -1789,7 +1784,7 @@ namespace WellMain
             this.btnupold.Location = new System.Drawing.Point(360, 80);
             this.btnupold.Name = "btnupold";
             this.btnupold.Size = new System.Drawing.Size(100, 25);
-            this.btnupold.Text = "老年抑郁";
+            this.btnupold.Text = "老年心理";
             this.btnupold.Click += new System.EventHandler(this.btnupold_Click);
             this.btnupanxious.Location = new System.Drawing.Point(60, 120);
             this.btnupanxious.Name = "btnupanxious";
@@ -1804,7 +1799,7 @@ namespace WellMain
             this.btnupchild.Location = new System.Drawing.Point(360, 120);
             this.btnupchild.Name = "btnupchild";
             this.btnupchild.Size = new System.Drawing.Size(100, 25);
-            this.btnupchild.Text = "儿童行为";
+            this.btnupchild.Text = "儿童心理";
             this.btnupchild.Click += new System.EventHandler(this.btnupchild_Click);
             this.pictureBox75.Location = new System.Drawing.Point(30, 44);
             this.pictureBox75.Name = "pictureBox75";
@@ -2373,19 +2368,23 @@ namespace WellMain
             this.flowLayoutPanelmydoc.AutoScroll = true;
             this.flowLayoutPanelmydoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelmydoc.Name = "flowLayoutPanelmydoc";
-            this.tabPage15.Controls.AddRange(new System.Windows.Forms.Control[] {
-                        this.panel10,
-                        this.panel11,
-                        this.panel7});
+            this.tabPage15.Controls.Add(this.splitContainer1);
+            this.tabPage15.Controls.Add(this.panel7);
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Text = "短消息管理(收件箱)";
+            this.splitContainer1.Panel1.Controls.Add(this.panel11);
+            this.splitContainer1.Panel2.Controls.Add(this.panel10);
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer1.Size = new System.Drawing.Size(992, 447);
+            this.splitContainer1.SplitterDistance = 220;
+            this.panel11.Controls.Add(this.dataGridViewnote);
+            this.panel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel11.Name = "panel11";
             this.panel10.Controls.Add(this.panelnote);
             this.panel10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel10.Name = "panel10";
-            this.panel11.Controls.Add(this.dataGridViewnote);
-            this.panel11.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel11.Name = "panel11";
-            this.panel11.Size = new System.Drawing.Size(848, 220);
             this.panel7.Controls.AddRange(new System.Windows.Forms.Control[] {
                         this.button2,
                         this.button1,
@@ -2395,18 +2394,18 @@ namespace WellMain
                         this.btnDeleteNote});
             this.panel7.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(848, 40);
+            this.panel7.Size = new System.Drawing.Size(992, 40);
             this.dataGridViewnote.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
                         this.FID,
                         this.FTitle,
                         this.dr_name,
-                        this.Column17,
                         this.FDate,
                         this.flag_re,
                         this.FContent,
                         this.FUsercode,
                         this.FDoccode,
                         this.Column16,
+                        this.Column17,
                         this.Column18});
             this.dataGridViewnote.AllowUserToAddRows = false;
             this.dataGridViewnote.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2424,34 +2423,33 @@ namespace WellMain
             this.FTitle.HeaderText = "标题";
             this.FTitle.Name = "FTitle";
             this.dr_name.DataPropertyName = "dr_name";
-            this.dr_name.HeaderText = "发件人";
+            this.dr_name.HeaderText = "联系人";
             this.dr_name.Name = "dr_name";
-            this.Column17.DataPropertyName = "Column17";
-            this.Column17.HeaderText = "收件人";
-            this.Column17.Name = "Column17";
-            this.FDate.DataPropertyName = "FDate";
+            this.FDate.DataPropertyName = "FTime";
             this.FDate.HeaderText = "时间";
             this.FDate.Name = "FDate";
             this.flag_re.DataPropertyName = "flag_re";
             this.flag_re.HeaderText = "状态";
             this.flag_re.Name = "flag_re";
-            this.FContent.DataPropertyName = "FContent";
             this.FContent.HeaderText = "内容";
             this.FContent.Name = "FContent";
             this.FContent.Visible = false;
             this.FUsercode.DataPropertyName = "FUsercode";
-            this.FUsercode.HeaderText = "用户编码";
+            this.FUsercode.HeaderText = "发件人编码";
             this.FUsercode.Name = "FUsercode";
             this.FUsercode.Visible = false;
             this.FDoccode.DataPropertyName = "FDoccode";
-            this.FDoccode.HeaderText = "医生编码";
+            this.FDoccode.HeaderText = "联系人编码";
             this.FDoccode.Name = "FDoccode";
             this.FDoccode.Visible = false;
-            this.Column16.DataPropertyName = "Column16";
-            this.Column16.HeaderText = "发件人编码";
+            this.Column16.DataPropertyName = "FDoccode";
+            this.Column16.HeaderText = "联系人编码";
             this.Column16.Name = "Column16";
             this.Column16.Visible = false;
-            this.Column18.DataPropertyName = "Column18";
+            this.Column17.DataPropertyName = "dr_name";
+            this.Column17.HeaderText = "联系人";
+            this.Column17.Name = "Column17";
+            this.Column17.Visible = false;
             this.Column18.HeaderText = "备注";
             this.Column18.Name = "Column18";
             this.Column18.Visible = false;
@@ -2796,7 +2794,13 @@ namespace WellMain
             this.btnMore.Text = "资讯搜索";
             this.btnMore.Click += new System.EventHandler(this.btnMore_Click);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
-                        this.splitContainer1,
+                        this.pl_evaluate_result,
+                        this.Panel_Main,
+                        this.Tab_HealthManage,
+                        this.Tab_UserInfo,
+                        this.pl_hospital,
+                        this.pl_rss,
+                        this.ucMenuItem1,
                         this.Bot_Bot_Panel,
                         this.toolStrip1,
                         this.Win_Panel});

@@ -13,7 +13,7 @@ namespace WellMain
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // FrmLogin is not in the build yet (README, "Left out of the build").
+            Application.Run(new FrmLogin());
         }
     }
 }

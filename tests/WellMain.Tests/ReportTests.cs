@@ -16,10 +16,9 @@ namespace WellMain.Tests
     [Collection("Server")]
     public class ReportTests
     {
-        private readonly List<string> messages = new List<string>();
-
         public ReportTests()
         {
+            Ui.Messages.Clear();
             LocalDb.Fresh();
             UserShare.usercode = "100001"; UserShare.usename = "tester"; UserShare.sexx = 1; UserShare.borndate = new DateTime(1970, 5, 1);
             LocalDb.Exec("insert into well_reg_userinfo(user_code,user_name,gender,birth_date) values('100001','tester',1,'1970-05-01')");
@@ -52,7 +51,7 @@ namespace WellMain.Tests
         public void SummaryShowsTheAssessmentAgainstTheOneBefore()
         {
             Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 }, null);
-            Assert.Empty(messages);
+            Assert.Empty(Ui.Messages);
             Assert.Equal(9, shown.Count);
             Assert.Equal(2, shown["SelmenexReport_Care_Result_well_care_result"].Rows[0]["user_times"]);
             Assert.Equal("tester", shown["SelmenexReport_Care_Result_User_Basic_Data"].Rows[0]["username"]);
@@ -159,15 +158,15 @@ namespace WellMain.Tests
             Server.Scalar("update well_user_step set healthstars=5 where user_code='100001'");
             FrmReport f = new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 };
             List<string> reports = new List<string>();
-            Open(f, delegate
+            Ui.Run(f, delegate
             {
                 foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung" })
                 {
-                    Click(f, box);
+                    Ui.Click(f, box);
                     reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource);
                 }
             }, null);
-            Assert.Equal(new[] { "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。" }, messages);
+            Assert.Equal(new[] { "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。" }, Ui.Messages);
             Assert.All(reports, r => Assert.Equal("WellReport.info.rdlc", r));
             Assert.Equal("5", Server.Scalar("select healthstars from well_user_step where user_code='100001'"));
         }
@@ -178,18 +177,18 @@ namespace WellMain.Tests
             Server.Scalar("update well_user_step set healthstars=30 where user_code='100001'");
             FrmReport f = new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 };
             List<string> reports = new List<string>();
-            Open(f, delegate
+            Ui.Run(f, delegate
             {
                 foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung", "checkBox_Info", "checkBox_Lung" })
                 {
-                    Click(f, box);
+                    Ui.Click(f, box);
                     reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource + " " + Shown(f).Count);
                 }
             }, null);
             // The window opened from the weight page finds the assessment's reports paid as well.
             FrmReport w = new FrmReport { strtemp = "weight", bmino = "2" };
-            Open(w, delegate { Click(w, "checkBox_Diab"); reports.Add(Viewer(w).LocalReport.ReportEmbeddedResource + " " + Shown(w).Count); }, null);
-            Assert.Empty(messages);
+            Ui.Run(w, delegate { Ui.Click(w, "checkBox_Diab"); reports.Add(Viewer(w).LocalReport.ReportEmbeddedResource + " " + Shown(w).Count); }, null);
+            Assert.Empty(Ui.Messages);
             Assert.Equal(new[] { "WellReport.Diab.rdlc 9", "WellReport.Icvd.rdlc 9", "WellReport.Lung.rdlc 9", "WellReport.info.rdlc 9", "WellReport.Lung.rdlc 9", "WellReport.Diab.rdlc 9" }, reports);
             Assert.Equal("0", Server.Scalar("select healthstars from well_user_step where user_code='100001'"));
             Assert.Equal("222", Server.Scalar("select ischarge from well_care_result where user_code='100001' and user_times=2"));
@@ -201,13 +200,13 @@ namespace WellMain.Tests
         {
             FrmReport f = new FrmReport { strtemp = "weight", bmino = "2" };
             List<string> dialogs = new List<string>();
-            Open(f, delegate { ((Button)Find(f, "button_ReportPrint")).PerformClick(); }, delegate (Form d)
+            Ui.Run(f, delegate { ((Button)Ui.Find(f, "button_ReportPrint")).PerformClick(); }, delegate (Form d)
             {
                 dialogs.Add(d.Text + " " + Viewer(f).LocalReport.DataSources[0].Name);
-                Press(d, "Cancel");
+                Ui.Press(d, "Cancel");
             });
             Assert.Equal(new[] { "Print ReportDS_DT_Weight" }, dialogs);
-            Assert.Empty(messages);
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]
@@ -216,10 +215,10 @@ namespace WellMain.Tests
             FrmReport f = new FrmReport { strtemp = "hbp", hbpno = "1" };
             TabPage before = null, after = null;
             Dictionary<string, DataTable> shown = null;
-            Open(f, delegate
+            Ui.Run(f, delegate
             {
                 before = ((TabControl)Viewer(f).Controls[0]).TabPages[0];
-                ((Button)Find(f, "button_RefreshReport")).PerformClick();
+                ((Button)Ui.Find(f, "button_RefreshReport")).PerformClick();
                 after = ((TabControl)Viewer(f).Controls[0]).TabPages[0];
                 shown = Shown(f);
             }, null);
@@ -235,13 +234,13 @@ namespace WellMain.Tests
             Directory.CreateDirectory(dir);
             FrmReport f = new FrmReport { strtemp = "hbp", hbpno = "1" };
             string file = null;
-            Open(f, delegate
+            Ui.Run(f, delegate
             {
                 foreach (string name in new[] { "report.xls", "report.pdf" })
                 {
                     file = Path.Combine(dir, name);
                     // The file is written, then opened with the desktop's program for it, which Mono cannot start here.
-                    try { ((Button)Find(f, "button_ReportExport")).PerformClick(); } catch (Win32Exception) { }
+                    try { ((Button)Ui.Find(f, "button_ReportExport")).PerformClick(); } catch (Win32Exception) { }
                 }
             }, delegate (Form d)
             {
@@ -252,7 +251,7 @@ namespace WellMain.Tests
                     if (box.DropDownStyle == ComboBoxStyle.DropDownList) box.SelectedIndex = file.EndsWith(".xls") ? 0 : 1;
                     else box.Text = file;
                 }
-                Press(d, "Save");
+                Ui.Press(d, "Save");
             });
             foreach (string name in new[] { "report.xls", "report.pdf" })
             {
@@ -264,15 +263,9 @@ namespace WellMain.Tests
             Directory.Delete(dir, true);
         }
 
-        private static void Press(Form dialog, string text)
-        {
-            foreach (Control c in dialog.Controls)
-                if (c is Button && c.Text == text) { ((Button)c).PerformClick(); return; }
-        }
-
         private static ReportViewer Viewer(FrmReport f)
         {
-            return (ReportViewer)Find(f, "reportViewer");
+            return (ReportViewer)Ui.Find(f, "reportViewer");
         }
 
         private static object[] Column(DataTable table, string name)
@@ -287,52 +280,19 @@ namespace WellMain.Tests
         private Dictionary<string, DataTable> Show(FrmReport f, string tick)
         {
             Dictionary<string, DataTable> shown = null;
-            Open(f, delegate
+            Ui.Run(f, delegate
             {
-                if (tick != null) Click(f, tick);
+                if (tick != null) Ui.Click(f, tick);
                 shown = Shown(f);
             }, null);
             return shown;
-        }
-
-        // Runs act once the form is shown, then closes it. Message boxes that come up are closed and their texts (Mono's
-        // message box keeps it in msgbox_text) kept in messages; any other dialog is handed to dialog.
-        private void Open(FrmReport f, Action act, Action<Form> dialog)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form o in Application.OpenForms)
-                {
-                    if (o == f || !o.Visible) continue;
-                    FieldInfo text = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null) { messages.Add((string)text.GetValue(o)); o.Close(); }
-                    else if (dialog != null) dialog(o);
-                    return;
-                }
-            };
-            f.Shown += delegate { act(); f.Close(); };
-            timer.Start();
-            f.ShowDialog();
-            timer.Dispose();
-        }
-
-        // A mouse click on the control (a check box ticks itself and raises CheckStateChanged as well).
-        private static void Click(FrmReport f, string name)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(f, name), new object[] { EventArgs.Empty });
-        }
-
-        private static Control Find(Control parent, string name)
-        {
-            return parent.Controls.Find(name, true)[0];
         }
 
         // Each data source the viewer shows, by name.
         private static Dictionary<string, DataTable> Shown(FrmReport f)
         {
             Dictionary<string, DataTable> shown = new Dictionary<string, DataTable>();
-            foreach (TabPage page in ((TabControl)Find(f, "reportViewer").Controls[0]).TabPages)
+            foreach (TabPage page in ((TabControl)Ui.Find(f, "reportViewer").Controls[0]).TabPages)
                 shown[page.Text] = (DataTable)((DataGridView)page.Controls[0]).DataSource;
             return shown;
         }

@@ -1,11 +1,16 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using WellHelper;
+using WellMain.Properties;
 using Xunit;
 
 namespace WellMain.Tests
 {
-    // Starts the server stand-in (stubs/WellServer) on a fresh database at the address WellMain.exe.config names.
+    // Starts the server stand-in (stubs/WellServer) on a fresh database and free ports, and points the program's
+    // server connection, service URLs and update list at it.
     public sealed class Server : IDisposable
     {
         private readonly Process process;
@@ -18,19 +23,48 @@ namespace WellMain.Tests
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WellServer/bin/Debug/net48/WellServer.exe"));
             Directory.CreateDirectory(UpdateDir);
             File.Copy(Path.Combine(Path.GetDirectoryName(exe), "update/UpdateList.xml"), Path.Combine(UpdateDir, "UpdateList.xml"));
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --db \"" + db + "\" --update-dir \"" + UpdateDir + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            int tds = FreePort(), http = FreePort();
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --db \"" + db + "\" --update-dir \"" + UpdateDir + "\" --tds-port " + tds + " --http-port " + http) { UseShellExecute = false, RedirectStandardOutput = true });
             string line;
             while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("WellServer ready")) { }
             if (line == null) throw new InvalidOperationException("the server stand-in did not start");
+            SqlHelper.Connection = SqlHelper.Connection.Replace("127.0.0.1,1433", "127.0.0.1," + tds);
+            Http = "http://127.0.0.1:" + http + "/";
+            foreach (string name in new[] { "WellMain_wellservice_WellService", "WellMain_ZalsaVioService_DataTransferService" })
+                Settings.Default[name] = ((string)Settings.Default[name]).Replace("http://127.0.0.1:8080/", Http);
+            PointUpdateList(Http);
+        }
+
+        // The base address of the stand-in's web services and update folder.
+        public static string Http;
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        // The local update list's address of the server's list.
+        private static void PointUpdateList(string http)
+        {
+            string list = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml");
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(list);
+            doc.SelectSingleNode("/AutoUpdater/Updater/Url").InnerText = http + "UpdateList.xml";
+            doc.Save(list);
         }
 
         public static string Scalar(string sql)
         {
-            return Convert.ToString(WellHelper.SqlHelper.ExecuteScalar(WellHelper.SqlHelper.Connection, System.Data.CommandType.Text, sql));
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.Connection, System.Data.CommandType.Text, sql));
         }
 
         public void Dispose()
         {
+            PointUpdateList("http://127.0.0.1:8080/");
             process.Kill();
             process.WaitForExit();
             File.Delete(db);
@@ -40,4 +74,5 @@ namespace WellMain.Tests
 
     [CollectionDefinition("Server")]
     public class ServerCollection : ICollectionFixture<Server> { }
+
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace WellMain.Tests
@@ -11,26 +12,42 @@ namespace WellMain.Tests
         // Messages shown by message boxes (Mono's message box keeps its text in msgbox_text), oldest first.
         public static readonly List<string> Messages = new List<string>();
 
-        // Shows f modally, runs act once it is shown, then closes it (unless act did). Message boxes are closed and their
-        // texts kept in Messages; any other dialog is handed to dialog.
+        // The caption of the button that message boxes having one are answered with ("Yes"); otherwise they are closed.
+        public static string Answer;
+
+        // Shows f modally, runs act once it is shown, then closes it (unless act did). The newest open dialog is served:
+        // message boxes are closed and their texts kept in Messages; any other dialog is handed to dialog.
         public static void Run(Form f, Action act, Action<Form> dialog = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form o in Application.OpenForms)
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 {
+                    Form o = Application.OpenForms[i];
                     if (o == f || !o.Visible || !o.Modal) continue;
                     FieldInfo text = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null) { Messages.Add((string)text.GetValue(o)); o.Close(); }
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(o));
+                        Button answer = null;
+                        foreach (Control c in o.Controls) if (c.Text == Answer) answer = c as Button;
+                        if (answer != null) answer.PerformClick(); else o.Close();
+                    }
                     else if (dialog != null) dialog(o);
                     return;
                 }
             };
-            f.Shown += delegate { act(); if (!f.IsDisposed) f.Close(); };
+            ExceptionDispatchInfo error = null;
+            f.Shown += delegate
+            {
+                try { act(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                if (!f.IsDisposed) f.Close();
+            };
             timer.Start();
-            f.ShowDialog();
-            timer.Dispose();
+            try { f.ShowDialog(); }
+            finally { timer.Dispose(); }
+            if (error != null) error.Throw();
         }
 
         // A mouse click on the control (a check box ticks itself and raises CheckStateChanged as well).

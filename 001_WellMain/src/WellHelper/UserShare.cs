@@ -180,12 +180,14 @@ namespace WellHelper
         }
 
         /// <summary>
-        /// Marks the user's nutrition records that have a result as finished (nflag=1), so that the list shows them.
+        /// Marks the user's nutrition records that have a result as finished (nflag=1), so that the list shows them; a
+        /// questionnaire's food answers (nflag=0 under the visit's number, which a diet record may share) stay as they are.
         /// </summary>
         public static void UpdateNutrTable()
         {
-            AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, "update well_care_nur set nflag=1 where user_code=@ucode and nflag=0 and user_times in (select user_times from well_care_nur_result where user_code=@ucode2)",
-                new OleDbParameter("@ucode", usercode), new OleDbParameter("@ucode2", usercode));
+            AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, "update well_care_nur set nflag=1 where user_code=@ucode and nflag=0 and user_times in (select user_times from well_care_nur_result where user_code=@ucode2)"
+                + " and user_times not in (select user_times from well_care_data where user_code=@ucode3)",
+                new OleDbParameter("@ucode", usercode), new OleDbParameter("@ucode2", usercode), new OleDbParameter("@ucode3", usercode));
         }
 
         /// <summary>

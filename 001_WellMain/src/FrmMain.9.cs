@@ -409,7 +409,7 @@ namespace WellMain {
         }
         
         /// <summary>
-        /// The health tab reads the local row count first. When it is zero and online, it tries to pull data
+        /// The health tab reads the local row count first. When it is zero, it tries to pull data
         /// from the server, shows the error message if that fails, and then binds local data in
         /// either case.
         /// </summary>
@@ -427,7 +427,7 @@ namespace WellMain {
                     }
                     else {
                         try {
-                            if (WellPhysicResource.WellBindData.IsConnetNet()) this.gethealserver();
+                            this.gethealserver();
                         }
                         catch (Exception ex) {
                             WellHelper.ClassMessageBox.MessageInfo(ex.Message);

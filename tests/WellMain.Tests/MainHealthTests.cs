@@ -126,18 +126,6 @@ namespace WellMain.Tests
         }
 
         [Fact]
-        public void EmptyListOfflineAsksNoServer()
-        {
-            HealthMain.Open(main =>
-            {
-                DataGridView grid = HealthMain.Tab(main, 1, "datahealth");
-                ((TabControl)Ui.Find(main, "Tab_HealthManage")).SelectedIndex = 0;
-                Assert.Equal(0, grid.Rows.Count);
-            }, null);
-            Assert.Empty(Ui.Messages);
-        }
-
-        [Fact]
         public void EvaluationAsksForTheNetwork()
         {
             HealthMain.Questionnaire(1, 2);

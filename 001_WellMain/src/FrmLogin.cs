@@ -102,7 +102,7 @@ namespace WellMain
                     if (num > 0)
                     {
                         this.frm.istimerUpdate = true;
-                        this.process1.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + @"\WellUpdate.exe";
+                        this.process1.StartInfo.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "WellUpdate.exe");
                         this.process1.StartInfo.UseShellExecute = false;
                         this.process1.StartInfo.RedirectStandardInput = true;
                         this.process1.StartInfo.RedirectStandardOutput = true;

@@ -836,6 +836,7 @@ namespace WellMain
                     phcrown[i].Anchor = this.pictureBox37.Anchor;
                     // Gold and silver icons share the crown icon's mouse handler.
                     phcrown[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phcrown[i]);
                     phcrown[i].Update();
                 }
             }
@@ -856,6 +857,7 @@ namespace WellMain
                     phgold[i].BackgroundImageLayout = this.pictureBox38.BackgroundImageLayout;
                     phgold[i].Anchor = this.pictureBox38.Anchor;
                     phgold[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phgold[i]);
                     phgold[i].Update();
                 }
             }
@@ -876,6 +878,7 @@ namespace WellMain
                     phsilver[i].BackgroundImageLayout = this.pictureBox40.BackgroundImageLayout;
                     phsilver[i].Anchor = this.pictureBox40.Anchor;
                     phsilver[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phsilver[i]);
                     phsilver[i].Update();
                 }
             }

@@ -863,6 +863,7 @@ namespace WellMain
             this.panhealth.Location = new System.Drawing.Point(190, 32);
             this.panhealth.Name = "panhealth";
             this.panhealth.Size = new System.Drawing.Size(200, 24);
+            this.panhealth.Visible = false;
             this.nolevel.AutoSize = true;
             this.nolevel.Location = new System.Drawing.Point(4, 5);
             this.nolevel.Name = "nolevel";

@@ -27,7 +27,8 @@ namespace WellMain.Tests
                     return;
                 }
             };
-            f.Shown += delegate { act(); if (!f.IsDisposed) f.Close(); };
+            bool shown = false; // Mono raises Shown again when a hidden form is shown again
+            f.Shown += delegate { if (shown) return; shown = true; act(); if (!f.IsDisposed) f.Close(); };
             timer.Start();
             f.ShowDialog();
             timer.Dispose();

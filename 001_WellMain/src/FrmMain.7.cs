@@ -263,7 +263,7 @@ namespace WellMain
                     }
 
                     // 显示升级程序
-                    process1.StartInfo.FileName = Application.StartupPath + "\\WellUpdate.exe";
+                    process1.StartInfo.FileName = System.IO.Path.Combine(Application.StartupPath, "WellUpdate.exe");
                     // UseShellExecute must be false for the standard-stream redirection below to
                     // be allowed. Start throws otherwise, and the empty catch would hide that.
                     process1.StartInfo.UseShellExecute = false;
@@ -301,7 +301,7 @@ namespace WellMain
                         // even if Start then throws.
                         frm.istimerUpdate = true;
                         // 显示升级程序
-                        process1.StartInfo.FileName = Application.StartupPath + "\\WellUpdate.exe";
+                        process1.StartInfo.FileName = System.IO.Path.Combine(Application.StartupPath, "WellUpdate.exe");
                         process1.StartInfo.UseShellExecute = false;
                         process1.StartInfo.RedirectStandardInput = true;
                         process1.StartInfo.RedirectStandardOutput = true;
@@ -836,6 +836,7 @@ namespace WellMain
                     phcrown[i].Anchor = this.pictureBox37.Anchor;
                     // Gold and silver icons share the crown icon's mouse handler.
                     phcrown[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phcrown[i]);
                     phcrown[i].Update();
                 }
             }
@@ -856,6 +857,7 @@ namespace WellMain
                     phgold[i].BackgroundImageLayout = this.pictureBox38.BackgroundImageLayout;
                     phgold[i].Anchor = this.pictureBox38.Anchor;
                     phgold[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phgold[i]);
                     phgold[i].Update();
                 }
             }
@@ -876,6 +878,7 @@ namespace WellMain
                     phsilver[i].BackgroundImageLayout = this.pictureBox40.BackgroundImageLayout;
                     phsilver[i].Anchor = this.pictureBox40.Anchor;
                     phsilver[i].MouseMove += new MouseEventHandler(this.pictureBox37_MouseMove);
+                    this.panhealth.Parent.Controls.Add(phsilver[i]);
                     phsilver[i].Update();
                 }
             }

@@ -39,8 +39,11 @@ namespace WellMain.Tests
                 }
             };
             ExceptionDispatchInfo error = null;
+            bool shown = false; // Mono raises Shown again when a hidden form is shown again
             f.Shown += delegate
             {
+                if (shown) return;
+                shown = true;
                 try { act(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                 if (!f.IsDisposed) f.Close();
             };

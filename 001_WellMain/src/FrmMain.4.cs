@@ -200,6 +200,7 @@ namespace WellMain
         #region 资料修改事件
         private void EditDataStripMenuItem_Click(object sender, EventArgs e)
         {
+            InformationStripButton_ButtonClick(sender, e);
             if (UserShare.usercode == "000000")
             {
                 user_name.Enabled = false;
@@ -236,6 +237,8 @@ namespace WellMain
         private void EditpwdStripMenuItem_Click(object sender, EventArgs e)
         {
             Panel_Main.Visible = false;
+            InformationStripButton_ButtonClick(sender, e);
+            Tab_UserInfo.SelectedIndex = 1;
         }
         #endregion
         private void Bind22()

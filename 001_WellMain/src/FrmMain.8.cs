@@ -261,6 +261,8 @@ namespace WellMain
                 ((PictureBox)this.ucMenuItem1.Controls["pictureBox3"]).Image = Image.FromStream(this.GetType().Assembly.GetManifestResourceStream("WellMain.MenuImage.menu3.png"));
                 ((PictureBox)this.ucMenuItem1.Controls["pictureBox4"]).Image = Image.FromStream(this.GetType().Assembly.GetManifestResourceStream("WellMain.MenuImage.menu44.png"));
                 ((PictureBox)this.ucMenuItem1.Controls["pictureBox6"]).Image = Image.FromStream(this.GetType().Assembly.GetManifestResourceStream("WellMain.MenuImage.menu6.png"));
+            InformationStripButton_ButtonClick(sender, e);
+            Tab_UserInfo.SelectedIndex = 3;
         }
         #endregion
 
@@ -634,6 +636,8 @@ namespace WellMain
                 MyRssBind();
                 this.Panel_Main.Visible = false; 
             }
+            InformationStripButton_ButtonClick(sender, e);
+            Tab_UserInfo.SelectedIndex = 4;
 
 
         }

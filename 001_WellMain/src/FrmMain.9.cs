@@ -494,6 +494,9 @@ namespace WellMain {
             if (((WellHelper.UserShare.usertype == "U") 
                         || (WellHelper.UserShare.usercode == "000000"))) {
                 if ((S_index == 3)) {
+                    this.fjx = 2;
+                    this.dataGridViewnote.Columns["flag_re"].Visible = true;
+                    this.Tab_UserInfo.TabPages["tabPage15"].Text = "短消息管理(收件箱)";
                     if (((WellHelper.UserShare.usercode != "000000") 
                                 && WellPhysicResource.WellBindData.IsConnetNet())) {
                         this.dsMyUserNote = new System.Data.DataSet();
@@ -857,6 +860,7 @@ namespace WellMain {
             tt1.Visible = false;
             tt.Visible = false;
             this.pl_rss.Visible = true;
+            this.Tab_Resource_SelectedIndexChanged(sender, e);
             // When the worker is already busy, this only requests cancellation and neither
             // restarts the load nor calls Bind33.
             if (!WellPhysicResource.WellBindData.IsConnetNet()) {

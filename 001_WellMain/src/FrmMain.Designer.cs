@@ -512,6 +512,7 @@ namespace WellMain
             this.SuspendLayout();
             this.timer1.Interval = 60000;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerselfdoc.Enabled = true;
             this.timerselfdoc.Interval = 60000;
             this.timerselfdoc.Tick += new System.EventHandler(this.timerselfdoc_Tick);
             this.timernotetip.Enabled = true;
@@ -2513,6 +2514,7 @@ namespace WellMain
             this.dataGridmyrss.AllowUserToAddRows = false;
             this.dataGridmyrss.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridmyrss.Name = "dataGridmyrss";
+            this.dataGridmyrss.ReadOnly = true;
             this.dataGridmyrss.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridmyrss.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridmyrss_CellContentClick);
             this.dataGridViewCheckBoxColumn1.FalseValue = "0";
@@ -2719,6 +2721,7 @@ namespace WellMain
             this.dataGridRss.AllowUserToAddRows = false;
             this.dataGridRss.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridRss.Name = "dataGridRss";
+            this.dataGridRss.ReadOnly = true;
             this.dataGridRss.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridRss.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridRss_CellContentClick);
             this.dataGridRss.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dataGridRss_RowPrePaint);

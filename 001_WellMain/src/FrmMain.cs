@@ -41,7 +41,7 @@ namespace WellMain {
         public int maxmin = 2;
         //保存当前程序集的版本信息
         public string WellMainVersion = "";
-        private int messclose = 0;
+        private int messclose = 1;
         private Thread threadnutr = null;
         //健康相关性评估类
         ZalsaVioHealthStar wchs = new ZalsaVioHealthStar();

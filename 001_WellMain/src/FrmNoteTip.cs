@@ -311,11 +311,10 @@ namespace WellMain
 			// Paint reads row 0 of dsIsReplytip, so the form must only be shown after IsReply has
 			// returned true.
 			string sss="您的健康管理师"+dsIsReplytip.Tables[0].Rows[0]["drname"].ToString()+"已回复了您的消息。";
-			// The message is split across two lines at character 20. Substring(19) repeats
-			// character 19 at the start of the second line, and a text shorter than 20 characters
-			// throws here.
+			// The message is split across two lines at character 20; a text shorter than 20
+			// characters throws here.
 			string sss1=sss.Substring(0,20);
-			string sss3=sss.Substring(19);
+			string sss3=sss.Substring(20);
 			e.Graphics.DrawString(sss1,new_font,ss,22,35);
 			e.Graphics.DrawString(sss3,new_font,ss,22,60);
 		}

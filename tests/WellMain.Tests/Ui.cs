@@ -11,6 +11,9 @@ namespace WellMain.Tests
         // Messages shown by message boxes (Mono's message box keeps its text in msgbox_text), oldest first.
         public static readonly List<string> Messages = new List<string>();
 
+        // The caption of the button to press on message boxes (null: close them).
+        public static string Answer;
+
         // Shows f modally, runs act once it is shown, then closes it (unless act did). Message boxes are closed and their
         // texts kept in Messages; any other dialog is handed to dialog.
         public static void Run(Form f, Action act, Action<Form> dialog = null)
@@ -22,12 +25,14 @@ namespace WellMain.Tests
                 {
                     if (o == f || !o.Visible || !o.Modal) continue;
                     FieldInfo text = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null) { Messages.Add((string)text.GetValue(o)); o.Close(); }
+                    if (text != null) { Messages.Add((string)text.GetValue(o)); if (Answer != null) Press(o, Answer); else o.Close(); }
                     else if (dialog != null) dialog(o);
                     return;
                 }
             };
-            f.Shown += delegate { act(); if (!f.IsDisposed) f.Close(); };
+            EventHandler shown = null;
+            shown = delegate { f.Shown -= shown; act(); if (!f.IsDisposed) f.Close(); };
+            f.Shown += shown;
             timer.Start();
             f.ShowDialog();
             timer.Dispose();

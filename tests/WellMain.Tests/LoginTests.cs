@@ -109,7 +109,7 @@ namespace WellMain.Tests
             string user = null, stars = null, link = null, type = null;
             int icons = 0;
             DateTime end = DateTime.Now.AddSeconds(20);
-            bool back = false;
+            bool back = false, splash = true;
             Login(login =>
             {
                 Type(login, Name, Pwd);
@@ -120,6 +120,7 @@ namespace WellMain.Tests
                 if (Text(main, "link1") == "01." && DateTime.Now < end) return false;
                 user = Text(main, "label3"); stars = Text(main, "healtstars"); link = Text(main, "link1"); type = Text(main, "reccount1");
                 icons = new[] { "crown", "gold", "silver" }.Sum(s => Enumerable.Range(0, 5).Count(i => main.Controls.Find(s + i, true).Length > 0));
+                splash = Application.OpenForms.OfType<FrmLoginStatus>().Any();
                 return true;
             });
             Assert.Equal("当前登录：" + Name + "(" + Code + ")", user);
@@ -128,6 +129,7 @@ namespace WellMain.Tests
             Assert.Equal("01.春季流感预防提示", link);
             Assert.Equal("普通用户服务", type);
             Assert.True(back);
+            Assert.False(splash); // the main window's load closed the login splash
             Assert.Empty(Ui.Messages);
             Assert.Equal("1", Server.Scalar("select user_times from well_reg_userinfo where user_code='" + Code + "'"));
             // The account is kept locally for the offline login.

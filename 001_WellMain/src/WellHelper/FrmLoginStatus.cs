@@ -24,5 +24,13 @@ namespace WellHelper
             label.Text = "正在登录，请稍候……";
             this.Controls.Add(label);
         }
+
+        // Mono disables every other form while one is shown modally (FrmMain, whose Load closes the splash), and a
+        // disabled form ignores Close: the splash is enabled again when it is asked to close.
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0010) this.Enabled = true; // WM_CLOSE
+            base.WndProc(ref m);
+        }
     }
 }

@@ -1,6 +1,6 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
+using WellHelper;
 
 namespace WellMain
 {
@@ -20,26 +20,14 @@ namespace WellMain
 
         public FrmRssTerm()
         {
-            this.Text = "资讯查询";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(330, 210);
-            string[] captions = { "标题包含", "资讯类别", "最多条数", "" };
-            for (int i = 0; i < captions.Length; i++)
-            {
-                Label label = new Label();
-                label.Text = captions[i];
-                label.SetBounds(15, 18 + 32 * i, 70, 20);
-                this.Controls.Add(label);
-            }
-            this.txtTitle.SetBounds(90, 15, 220, 21);
-            this.cboType.SetBounds(90, 47, 220, 21);
+            DialogLayout.Frame(this, "资讯查询", 330, 210);
+            DialogLayout.AddRow(this, "标题包含", this.txtTitle, 15, 15, 90, 220);
+            DialogLayout.AddRow(this, "资讯类别", this.cboType, 15, 47, 90, 220);
+            DialogLayout.AddRow(this, "最多条数", this.numSum, 15, 79, 90, 80);
             this.cboType.DropDownStyle = ComboBoxStyle.DropDownList;
             // The item index gives info_type: 3 = all news, 1 = 健康资讯, 2 = 保健.
             this.cboType.Items.AddRange(new object[] { "全部资讯", "健康资讯", "保健" });
             this.cboType.SelectedIndex = 0;
-            this.numSum.SetBounds(90, 79, 80, 21);
             this.numSum.Minimum = 1;
             this.numSum.Maximum = 1000;
             this.numSum.Value = 100;
@@ -49,17 +37,9 @@ namespace WellMain
             this.dtpEnd.SetBounds(205, 111, 105, 21);
             this.dtpStart.Format = this.dtpEnd.Format = DateTimePickerFormat.Short;
             this.dtpStart.Value = DateTime.Today.AddMonths(-1);
-            Button ok = new Button();
-            ok.Text = "查询";
-            ok.SetBounds(150, 165, 75, 25);
-            ok.DialogResult = DialogResult.OK;
-            Button cancel = new Button();
-            cancel.Text = "取消";
-            cancel.SetBounds(235, 165, 75, 25);
-            cancel.DialogResult = DialogResult.Cancel;
-            this.AcceptButton = ok;
-            this.CancelButton = cancel;
-            this.Controls.AddRange(new Control[] { this.txtTitle, this.cboType, this.numSum, this.chkDate, this.dtpStart, this.dtpEnd, ok, cancel });
+            this.Controls.AddRange(new Control[] { this.chkDate, this.dtpStart, this.dtpEnd });
+            this.AcceptButton = DialogLayout.AddButton(this, "查询", 150, 165, DialogResult.OK);
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 235, 165, DialogResult.Cancel);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

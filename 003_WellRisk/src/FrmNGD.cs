@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using WellHelper;
 
 namespace WellRisk
 {
@@ -12,20 +13,11 @@ namespace WellRisk
 
         public FrmNGD()
         {
-            this.Text = "尼古丁依赖评测";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(340, 130);
+            DialogLayout.Frame(this, "尼古丁依赖评测", 340, 130);
             this.lblResult.SetBounds(20, 20, 300, 50);
             this.lblResult.Font = new Font(this.Font.FontFamily, 11F);
-            Button ok = new Button();
-            ok.SetBounds(245, 90, 75, 25);
-            ok.Text = "确定";
-            ok.DialogResult = DialogResult.OK;
-            this.AcceptButton = this.CancelButton = ok;
             this.Controls.Add(this.lblResult);
-            this.Controls.Add(ok);
+            this.AcceptButton = this.CancelButton = DialogLayout.AddButton(this, "确定", 245, 90, DialogResult.OK);
         }
 
         public string Ngd_result

@@ -21,11 +21,7 @@ namespace WellBMI
 
         public BMIHealth()
         {
-            this.Text = "体重记录";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(260, 200);
+            DialogLayout.Frame(this, "体重记录", 260, 200);
             txtheight = AddBox("txtheight", "身高(cm)", 15);
             txtweight = AddBox("txtweight", "体重(kg)", 45);
             txtwaist = AddBox("txtwaist", "腰围(cm)", 75);
@@ -33,33 +29,17 @@ namespace WellBMI
             lblbmi.Name = "lblbmi";
             lblbmi.SetBounds(20, 108, 220, 20);
             this.Controls.Add(lblbmi);
-            Button btnok = new Button();
-            btnok.Name = "btnok";
-            btnok.Text = "确定";
-            btnok.SetBounds(50, 150, 75, 25);
-            btnok.Click += new EventHandler(btnok_Click);
-            Button btncancel = new Button();
-            btncancel.Text = "取消";
-            btncancel.DialogResult = DialogResult.Cancel;
-            btncancel.SetBounds(140, 150, 75, 25);
-            this.Controls.Add(btnok);
-            this.Controls.Add(btncancel);
-            this.AcceptButton = btnok;
-            this.CancelButton = btncancel;
+            this.AcceptButton = DialogLayout.AddButton(this, "btnok", "确定", 50, 150, new EventHandler(btnok_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 140, 150, DialogResult.Cancel);
             txtheight.TextChanged += new EventHandler(txt_TextChanged);
             txtweight.TextChanged += new EventHandler(txt_TextChanged);
         }
 
         private TextBox AddBox(string name, string caption, int y)
         {
-            Label l = new Label();
-            l.Text = caption;
-            l.SetBounds(20, y + 3, 80, 20);
             TextBox t = new TextBox();
             t.Name = name;
-            t.SetBounds(110, y, 120, 21);
-            this.Controls.Add(l);
-            this.Controls.Add(t);
+            DialogLayout.AddRow(this, caption, t, 20, y, 110, 120);
             return t;
         }
 

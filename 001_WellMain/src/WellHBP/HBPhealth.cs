@@ -25,44 +25,24 @@ namespace WellHBP
 
         public HBPhealth()
         {
-            this.Text = "血压记录";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(260, 170);
+            DialogLayout.Frame(this, "血压记录", 260, 170);
             txtsbp = AddBox("txtsbp", "收缩压(mmHg)", 15);
             txtdbp = AddBox("txtdbp", "舒张压(mmHg)", 45);
             lblgrade = new Label();
             lblgrade.Name = "lblgrade";
             lblgrade.SetBounds(20, 80, 220, 20);
             this.Controls.Add(lblgrade);
-            Button btnok = new Button();
-            btnok.Name = "btnok";
-            btnok.Text = "确定";
-            btnok.SetBounds(50, 120, 75, 25);
-            btnok.Click += new EventHandler(btnok_Click);
-            Button btncancel = new Button();
-            btncancel.Text = "取消";
-            btncancel.DialogResult = DialogResult.Cancel;
-            btncancel.SetBounds(140, 120, 75, 25);
-            this.Controls.Add(btnok);
-            this.Controls.Add(btncancel);
-            this.AcceptButton = btnok;
-            this.CancelButton = btncancel;
+            this.AcceptButton = DialogLayout.AddButton(this, "btnok", "确定", 50, 120, new EventHandler(btnok_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 140, 120, DialogResult.Cancel);
             txtsbp.TextChanged += new EventHandler(txt_TextChanged);
             txtdbp.TextChanged += new EventHandler(txt_TextChanged);
         }
 
         private TextBox AddBox(string name, string caption, int y)
         {
-            Label l = new Label();
-            l.Text = caption;
-            l.SetBounds(20, y + 3, 90, 20);
             TextBox t = new TextBox();
             t.Name = name;
-            t.SetBounds(115, y, 110, 21);
-            this.Controls.Add(l);
-            this.Controls.Add(t);
+            DialogLayout.AddRow(this, caption, t, 20, y, 115, 110);
             return t;
         }
 

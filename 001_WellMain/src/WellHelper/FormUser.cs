@@ -26,22 +26,14 @@ namespace WellHelper
 
         public FormUser(int mode)
         {
-            this.Text = "注册新用户";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
+            DialogLayout.Frame(this, "注册新用户", 320, 250);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.ClientSize = new Size(320, 250);
             string[] captions = { "用户名", "密码", "确认密码", "性别", "出生日期" };
             Control[] inputs = { this.txtName, this.txtPwd, this.txtPwd2, this.cboGender, this.dtpBirth };
             for (int i = 0; i < inputs.Length; i++)
             {
-                Label label = new Label();
-                label.Text = captions[i];
-                label.SetBounds(20, 23 + 32 * i, 70, 20);
                 inputs[i].Name = new string[] { "user_name", "user_pwd", "user_pwd2", "gender", "birth_date" }[i];
-                inputs[i].SetBounds(95, 20 + 32 * i, 200, 21);
-                this.Controls.Add(label);
-                this.Controls.Add(inputs[i]);
+                DialogLayout.AddRow(this, captions[i], inputs[i], 20, 20 + 32 * i, 95, 200);
             }
             this.txtPwd.PasswordChar = this.txtPwd2.PasswordChar = '*';
             this.cboGender.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -52,18 +44,9 @@ namespace WellHelper
             this.lblInfo.Name = "lblInfo";
             this.lblInfo.ForeColor = Color.Red;
             this.lblInfo.SetBounds(20, 180, 280, 20);
-            Button reg = new Button();
-            reg.Name = "btnReg";
-            reg.Text = "注册";
-            reg.SetBounds(140, 210, 75, 25);
-            reg.Click += new EventHandler(this.btnReg_Click);
-            Button cancel = new Button();
-            cancel.Text = "取消";
-            cancel.SetBounds(225, 210, 75, 25);
-            cancel.DialogResult = DialogResult.Cancel;
-            this.AcceptButton = reg;
-            this.CancelButton = cancel;
-            this.Controls.AddRange(new Control[] { this.lblInfo, reg, cancel });
+            this.Controls.Add(this.lblInfo);
+            this.AcceptButton = DialogLayout.AddButton(this, "btnReg", "注册", 140, 210, new EventHandler(this.btnReg_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 225, 210, DialogResult.Cancel);
         }
 
         private void btnReg_Click(object sender, EventArgs e)

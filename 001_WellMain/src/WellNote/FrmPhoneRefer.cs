@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using WellHelper;
 
@@ -20,27 +19,17 @@ namespace WellNote
         public FrmPhoneRefer(string code, string name, string kind)
         {
             this.code = code;
-            Text = "预约电话咨询：" + name;
-            ClientSize = new Size(420, 300);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = MinimizeBox = false;
-            Field("联系电话", txtphone, "txtphone", 10, 22);
-            Field("预约时间", txttime, "txttime", 40, 22);
-            Field("说明", txtremark, "txtremark", 70, 188);
+            DialogLayout.Frame(this, "预约电话咨询：" + name, 420, 300);
+            txtphone.Name = "txtphone";
+            txttime.Name = "txttime";
+            txtremark.Name = "txtremark";
             txtremark.Multiline = true;
-            Controls.Add(NoteButton.Make("btnsend", "发送", 250, delegate { Send(); }));
-            Controls.Add(NoteButton.Make("btncancel", "取消", 330, delegate { Close(); }));
-        }
-
-        private void Field(string caption, TextBox box, string name, int y, int h)
-        {
-            Label l = new Label { Text = caption };
-            l.SetBounds(10, y + 3, 70, 18);
-            box.Name = name;
-            box.SetBounds(85, y, 325, h);
-            Controls.Add(l);
-            Controls.Add(box);
+            DialogLayout.AddRow(this, "联系电话", txtphone, 10, 10, 85, 325);
+            DialogLayout.AddRow(this, "预约时间", txttime, 10, 40, 85, 325);
+            DialogLayout.AddRow(this, "说明", txtremark, 10, 70, 85, 325);
+            txtremark.Height = 188;
+            DialogLayout.AddButton(this, "btnsend", "发送", 250, 266, delegate { Send(); });
+            DialogLayout.AddButton(this, "btncancel", "取消", 330, 266, delegate { Close(); });
         }
 
         private void Send()

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using WellHelper;
 
@@ -36,11 +35,7 @@ namespace WellNote
         {
             this.code = code;
             this.kind = kind;
-            Text = kind == "R" ? "回复短消息" : "写短消息";
-            ClientSize = new Size(420, 300);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = MinimizeBox = false;
+            DialogLayout.Frame(this, kind == "R" ? "回复短消息" : "写短消息", 420, 300);
             lbltoname.Text = "收件人：" + name;
             lbltoname.SetBounds(10, 10, 400, 20);
             txttitle.Name = "txttitle";
@@ -49,10 +44,10 @@ namespace WellNote
             txtcontent.Multiline = true;
             txtcontent.ScrollBars = ScrollBars.Vertical;
             txtcontent.SetBounds(10, 64, 400, 194);
-            Controls.AddRange(new Control[] { lbltoname, txttitle, txtcontent,
-                NoteButton.Make("btnsend", "发送", 170, delegate { Save(false); }),
-                NoteButton.Make("btndraft", "存草稿", 250, delegate { Save(true); }),
-                NoteButton.Make("btncancel", "取消", 330, delegate { Close(); }) });
+            Controls.AddRange(new Control[] { lbltoname, txttitle, txtcontent });
+            DialogLayout.AddButton(this, "btnsend", "发送", 170, 266, delegate { Save(false); });
+            DialogLayout.AddButton(this, "btndraft", "存草稿", 250, 266, delegate { Save(true); });
+            DialogLayout.AddButton(this, "btncancel", "取消", 330, 266, delegate { Close(); });
         }
 
         protected override void OnLoad(EventArgs e)
@@ -73,17 +68,6 @@ namespace WellNote
             ClassOpearNote.AddNote(to, txttitle.Text.Trim(), txtcontent.Text, noteproperty.Fid, draft);
             IsSub = !draft;
             Close();
-        }
-    }
-
-    internal static class NoteButton
-    {
-        internal static Button Make(string name, string text, int x, EventHandler click)
-        {
-            Button b = new Button { Name = name, Text = text };
-            b.SetBounds(x, 266, 75, 26);
-            b.Click += click;
-            return b;
         }
     }
 }

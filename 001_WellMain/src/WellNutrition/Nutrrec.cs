@@ -28,44 +28,25 @@ namespace WellNutrition
 
         public Nutrrec()
         {
-            this.Text = "膳食记录";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(420, 330);
+            DialogLayout.Frame(this, "膳食记录", 420, 330);
             Label tip = new Label();
             tip.Text = "请填写平均每天的摄入量(克)：";
             tip.SetBounds(15, 10, 390, 20);
             this.Controls.Add(tip);
             for (int i = 0; i < 13; i++)
             {
-                Label l = new Label();
-                l.Text = names[i];
-                l.SetBounds(15 + i / 7 * 200, 38 + i % 7 * 28, 60, 20);
                 boxes[i] = new TextBox();
                 boxes[i].Name = "txt" + cols[i];
                 boxes[i].Text = "0";
-                boxes[i].SetBounds(80 + i / 7 * 200, 35 + i % 7 * 28, 100, 21);
                 boxes[i].TextChanged += new EventHandler(txt_TextChanged);
-                this.Controls.Add(l);
-                this.Controls.Add(boxes[i]);
+                DialogLayout.AddRow(this, names[i], boxes[i], 15 + i / 7 * 200, 35 + i % 7 * 28, 80 + i / 7 * 200, 100);
             }
             lblenergy = new Label();
             lblenergy.Name = "lblenergy";
             lblenergy.SetBounds(15, 235, 390, 40);
             this.Controls.Add(lblenergy);
-            Button btnok = new Button();
-            btnok.Name = "btnok";
-            btnok.Text = "保存";
-            btnok.SetBounds(230, 290, 75, 25);
-            btnok.Click += new EventHandler(btnok_Click);
-            Button btncancel = new Button();
-            btncancel.Text = "取消";
-            btncancel.DialogResult = DialogResult.Cancel;
-            btncancel.SetBounds(320, 290, 75, 25);
-            this.Controls.Add(btnok);
-            this.Controls.Add(btncancel);
-            this.CancelButton = btncancel;
+            DialogLayout.AddButton(this, "btnok", "保存", 230, 290, new EventHandler(btnok_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 320, 290, DialogResult.Cancel);
         }
 
         //读取所编辑的膳食记录

@@ -17,11 +17,7 @@ namespace WellNutrition
 
         public nutrenergy()
         {
-            this.Text = "能量明细";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(300, 150);
+            DialogLayout.Frame(this, "能量明细", 300, 150);
             lblenergy = new Label();
             lblenergy.Name = "lblenergy";
             lblenergy.SetBounds(15, 15, 270, 120);

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Drawing;
 using System.Windows.Forms;
 using WellHelper;
 
@@ -27,32 +26,18 @@ namespace WellPhysicResource
 
         public FormHospitalCon()
         {
-            this.Text = "医院查询条件";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new Size(330, 425);
-            this.AddRow(0, "医院名称", this.txtName);
+            DialogLayout.Frame(this, "医院查询条件", 330, 425);
+            DialogLayout.AddRow(this, "医院名称", this.txtName, 20, 15, 95, 215);
             for (int i = 0; i < this.combos.Length; i++)
             {
                 this.combos[i] = new ComboBox();
                 this.combos[i].DropDownStyle = ComboBoxStyle.DropDownList;
-                this.AddRow(i + 1, Captions[i], this.combos[i]);
+                DialogLayout.AddRow(this, Captions[i], this.combos[i], 20, 15 + 33 * (i + 1), 95, 215);
             }
             this.combos[0].SelectedIndexChanged += delegate { this.Fill(1, " where wh_h_province=@value", 0); };
             this.combos[1].SelectedIndexChanged += delegate { this.Fill(2, " where wh_h_city=@value", 1); };
-            Button ok = new Button();
-            ok.Text = "查询";
-            ok.SetBounds(150, 385, 75, 25);
-            ok.DialogResult = DialogResult.OK;
-            Button cancel = new Button();
-            cancel.Text = "取消";
-            cancel.SetBounds(235, 385, 75, 25);
-            cancel.DialogResult = DialogResult.Cancel;
-            this.AcceptButton = ok;
-            this.CancelButton = cancel;
-            this.Controls.Add(ok);
-            this.Controls.Add(cancel);
+            this.AcceptButton = DialogLayout.AddButton(this, "查询", 150, 385, DialogResult.OK);
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 235, 385, DialogResult.Cancel);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -93,16 +78,6 @@ namespace WellPhysicResource
                 foreach (DataRow row in dt.Rows) box.Items.Add(row[0].ToString());
             }
             box.SelectedIndex = 0;
-        }
-
-        private void AddRow(int i, string caption, Control input)
-        {
-            Label label = new Label();
-            label.Text = caption;
-            label.SetBounds(20, 18 + 33 * i, 70, 20);
-            input.SetBounds(95, 15 + 33 * i, 215, 21);
-            this.Controls.Add(label);
-            this.Controls.Add(input);
         }
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using WellHelper;
 
 namespace WellPsychology
 {
@@ -27,39 +28,22 @@ namespace WellPsychology
 
         public FrmHeart()
         {
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(400, 260);
+            DialogLayout.Frame(this, "", 400, 260);
             for (int i = 0; i < 5; i++)
             {
-                questions[i] = new Label();
-                questions[i].SetBounds(15, 18 + i * 30, 250, 20);
                 answers[i] = new ComboBox();
                 answers[i].Name = "cboanswer" + i;
                 answers[i].DropDownStyle = ComboBoxStyle.DropDownList;
                 answers[i].Items.AddRange(new object[] { "从不", "偶尔", "经常", "总是" });
                 answers[i].SelectedIndex = 0;
-                answers[i].SetBounds(280, 15 + i * 30, 100, 21);
-                this.Controls.Add(questions[i]);
-                this.Controls.Add(answers[i]);
+                questions[i] = DialogLayout.AddRow(this, "", answers[i], 15, 15 + i * 30, 280, 100);
             }
             lblscore = new Label();
             lblscore.Name = "lblscore";
             lblscore.SetBounds(15, 170, 370, 40);
             this.Controls.Add(lblscore);
-            Button btnscore = new Button();
-            btnscore.Name = "btnscore";
-            btnscore.Text = "计分";
-            btnscore.SetBounds(200, 220, 80, 25);
-            btnscore.Click += new EventHandler(btnscore_Click);
-            Button btnclose = new Button();
-            btnclose.Text = "关闭";
-            btnclose.DialogResult = DialogResult.Cancel;
-            btnclose.SetBounds(300, 220, 80, 25);
-            this.Controls.Add(btnscore);
-            this.Controls.Add(btnclose);
-            this.CancelButton = btnclose;
+            DialogLayout.AddButton(this, "btnscore", "计分", 200, 220, new EventHandler(btnscore_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "关闭", 300, 220, DialogResult.Cancel);
         }
 
         //选定测试

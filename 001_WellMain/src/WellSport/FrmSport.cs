@@ -26,11 +26,7 @@ namespace WellSport
 
         public FrmSport()
         {
-            this.Text = "运动记录";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(280, 200);
+            DialogLayout.Frame(this, "运动记录", 280, 200);
             txtweight = new TextBox();
             txtweight.Name = "txtweight";
             cbotype = new ComboBox();
@@ -44,12 +40,7 @@ namespace WellSport
             string[] captions = { "体重(kg)", "运动项目", "时间(分钟)" };
             for (int i = 0; i < 3; i++)
             {
-                Label l = new Label();
-                l.Text = captions[i];
-                l.SetBounds(20, 18 + i * 30, 80, 20);
-                inputs[i].SetBounds(105, 15 + i * 30, 150, 21);
-                this.Controls.Add(l);
-                this.Controls.Add(inputs[i]);
+                DialogLayout.AddRow(this, captions[i], inputs[i], 20, 15 + i * 30, 105, 150);
             }
             txtweight.TextChanged += new EventHandler(input_Changed);
             txtminute.TextChanged += new EventHandler(input_Changed);
@@ -58,18 +49,8 @@ namespace WellSport
             lblhot.Name = "lblhot";
             lblhot.SetBounds(20, 110, 240, 20);
             this.Controls.Add(lblhot);
-            Button btnok = new Button();
-            btnok.Name = "btnok";
-            btnok.Text = "保存";
-            btnok.SetBounds(60, 155, 75, 25);
-            btnok.Click += new EventHandler(btnok_Click);
-            Button btncancel = new Button();
-            btncancel.Text = "取消";
-            btncancel.DialogResult = DialogResult.Cancel;
-            btncancel.SetBounds(150, 155, 75, 25);
-            this.Controls.Add(btnok);
-            this.Controls.Add(btncancel);
-            this.CancelButton = btncancel;
+            DialogLayout.AddButton(this, "btnok", "保存", 60, 155, new EventHandler(btnok_Click));
+            this.CancelButton = DialogLayout.AddButton(this, "取消", 150, 155, DialogResult.Cancel);
             this.Load += new EventHandler(FrmSport_Load);
         }
 

@@ -7,14 +7,11 @@ namespace WellReport
     /// </summary>
     public class ReportCon
     {
-        internal static string SysCon = AccessHelper.sysconnectionString;
-
         /// <summary>
-        /// 让报表的 TableAdapter 使用系统的本地库连接
+        /// 让报表的 TableAdapter 使用系统的本地库连接：它们经 ConMade.Fill 读取 AccessHelper.sysconnectionString，无需另设
         /// </summary>
         public static void SetSysCon()
         {
-            SysCon = AccessHelper.sysconnectionString;
         }
     }
 }
@@ -27,7 +24,7 @@ namespace WellReport.SelmenexReport_Care_ResultTableAdapters
     {
         public SelmenexReport_Care_Result.well_care_resultDataTable GetDataBy(string user_code, int user_times)
         {
-            return (SelmenexReport_Care_Result.well_care_resultDataTable)ConMade.Fill(ReportCon.SysCon, new SelmenexReport_Care_Result.well_care_resultDataTable(), user_code, user_times);
+            return ConMade.Fill(new SelmenexReport_Care_Result.well_care_resultDataTable(), user_code, user_times);
         }
     }
 
@@ -36,11 +33,7 @@ namespace WellReport.SelmenexReport_Care_ResultTableAdapters
     {
         public SelmenexReport_Care_Result.well_care_result_lastDataTable GetData(string user_code, int user_times)
         {
-            SelmenexReport_Care_Result.well_care_result_lastDataTable table = new SelmenexReport_Care_Result.well_care_result_lastDataTable();
-            table.TableName = "well_care_result";
-            ConMade.Fill(ReportCon.SysCon, table, user_code, user_times);
-            table.TableName = "well_care_result_last";
-            return table;
+            return ConMade.Fill(new SelmenexReport_Care_Result.well_care_result_lastDataTable(), user_code, user_times, "well_care_result");
         }
     }
 
@@ -48,7 +41,7 @@ namespace WellReport.SelmenexReport_Care_ResultTableAdapters
     {
         public SelmenexReport_Care_Result.well_care_nur_resultDataTable GetDataBy(string user_code, int user_times)
         {
-            return (SelmenexReport_Care_Result.well_care_nur_resultDataTable)ConMade.Fill(ReportCon.SysCon, new SelmenexReport_Care_Result.well_care_nur_resultDataTable(), user_code, user_times);
+            return ConMade.Fill(new SelmenexReport_Care_Result.well_care_nur_resultDataTable(), user_code, user_times);
         }
     }
 }

@@ -26,7 +26,6 @@ namespace WellMain.Tests
             Assert.Equal("1|1", LocalDb.Scalar("select (select count(*) from well_care_nur where user_code='100001' and user_times=1 and nflag=0)||'|'||(select count(*) from well_care_sport where user_code='100001' and user_times=1)"));
 
             // The evaluation reads the visit back into its request.
-            WellData.ConMade.SetSysCon();
             DiabBLL bll = new DiabBLL();
             string xml = bll.GetUpXml(bll.GetDiabByCode("100001", "1"), bll.GetNurByCode("100001", "1"), bll.GetSportByCode("100001", "1"));
             Assert.Contains("<HYP>1</HYP>", xml);

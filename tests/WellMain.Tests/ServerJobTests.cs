@@ -59,7 +59,6 @@ namespace WellMain.Tests
             LocalDb.Exec("insert into well_care_nur(user_code,user_times,cr_f,cr_n,cr_q,cw_f,coc_f,mc_f,fish_f,egg_f,fm_f,mp_f,d_bean_f,p_bean_f,fveg01_f,fveg02_f,ffru_f) values('100001',1,'d',2,100,'w','w','w','w','d','w','w','w','w','d','d','d')");
             LocalDb.Exec("insert into well_care_sport(user_code,user_times,h_activity_freq,h_act_tim_length,m_activity_freq,m_act_tim_length,l_activity_freq,l_act_tim_length,sedentary_time_length) values('100001',1,0,0,1,30,3,30,8)");
             UserShare.usercode = "100001"; UserShare.usename = "testuser"; UserShare.borndate = new DateTime(1975, 6, 15);
-            WellData.ConMade.SetSysCon();
             DiabBLL bll = new DiabBLL();
             string xml = bll.GetUpXml(bll.GetDiabByCode("100001", "1"), bll.GetNurByCode("100001", "1"), bll.GetSportByCode("100001", "1"));
             DataTransferService dts = new DataTransferService();

@@ -11,24 +11,21 @@ namespace WellData
     {
         public string WellDataVersion = typeof(ConMade).Assembly.GetName().Version.ToString();
 
-        internal static string SysCon = AccessHelper.sysconnectionString;
-
         /// <summary>
-        /// 让 TableAdapter 使用系统的本地库连接
+        /// 让 TableAdapter 使用系统的本地库连接：它们读取 AccessHelper.sysconnectionString（由配置给出），无需另设
         /// </summary>
         public static void SetSysCon()
         {
-            SysCon = AccessHelper.sysconnectionString;
         }
 
         /// <summary>
-        /// 按 user_code、user_times 读取一张表，表名即源表名
+        /// 按 user_code、user_times 从本地库读取一张表，源表名默认为表名
         /// </summary>
-        internal static DataTable Fill(string connection, DataTable table, string user_code, int user_times)
+        internal static T Fill<T>(T table, string user_code, int user_times, string source = null) where T : DataTable
         {
-            using (OleDbConnection conn = new OleDbConnection(connection))
+            using (OleDbConnection conn = new OleDbConnection(AccessHelper.sysconnectionString))
             {
-                OleDbCommand command = new OleDbCommand("SELECT * FROM " + table.TableName + " WHERE user_code = ? AND user_times = ?", conn);
+                OleDbCommand command = new OleDbCommand("SELECT * FROM " + (source ?? table.TableName) + " WHERE user_code = ? AND user_times = ?", conn);
                 command.Parameters.Add(new OleDbParameter("user_code", user_code));
                 command.Parameters.Add(new OleDbParameter("user_times", user_times));
                 new OleDbDataAdapter(command).Fill(table);
@@ -44,7 +41,7 @@ namespace WellData.Well_Care_DataTableAdapters
     {
         public DataTable GetDataByCode(string user_code, int user_times)
         {
-            return ConMade.Fill(ConMade.SysCon, new DataTable("well_care_data"), user_code, user_times);
+            return ConMade.Fill(new DataTable("well_care_data"), user_code, user_times);
         }
     }
 
@@ -52,7 +49,7 @@ namespace WellData.Well_Care_DataTableAdapters
     {
         public DataTable GetDataNurByCode(string user_code, int user_times)
         {
-            return ConMade.Fill(ConMade.SysCon, new DataTable("well_care_nur"), user_code, user_times);
+            return ConMade.Fill(new DataTable("well_care_nur"), user_code, user_times);
         }
     }
 
@@ -60,7 +57,7 @@ namespace WellData.Well_Care_DataTableAdapters
     {
         public DataTable GetDataSportByCode(string user_code, int user_times)
         {
-            return ConMade.Fill(ConMade.SysCon, new DataTable("well_care_sport"), user_code, user_times);
+            return ConMade.Fill(new DataTable("well_care_sport"), user_code, user_times);
         }
     }
 }

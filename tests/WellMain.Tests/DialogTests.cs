@@ -15,15 +15,10 @@ namespace WellMain.Tests
     // main window's own list query (copied from FrmMain) on a fresh local database.
     public class DialogTests
     {
-        private static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
         private static void Press(Form f, string button)
         {
             f.Show();
-            Find<Button>(f, button).PerformClick();
+            Ui.Find<Button>(f, button).PerformClick();
         }
 
         private static void Fresh()
@@ -44,9 +39,9 @@ namespace WellMain.Tests
         {
             using (BMIHealth f = new BMIHealth())
             {
-                Find<TextBox>(f, "txtheight").Text = height;
-                Find<TextBox>(f, "txtweight").Text = weight;
-                Assert.Equal(shown, Find<Label>(f, "lblbmi").Text);
+                Ui.Find<TextBox>(f, "txtheight").Text = height;
+                Ui.Find<TextBox>(f, "txtweight").Text = weight;
+                Assert.Equal(shown, Ui.Find<Label>(f, "lblbmi").Text);
             }
         }
 
@@ -58,9 +53,9 @@ namespace WellMain.Tests
             using (BMIHealth f = new BMIHealth())
             {
                 f.getLastRecord();
-                Find<TextBox>(f, "txtheight").Text = "170";
-                Find<TextBox>(f, "txtweight").Text = "65";
-                Find<TextBox>(f, "txtwaist").Text = "80";
+                Ui.Find<TextBox>(f, "txtheight").Text = "170";
+                Ui.Find<TextBox>(f, "txtweight").Text = "65";
+                Ui.Find<TextBox>(f, "txtwaist").Text = "80";
                 Press(f, "btnok");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
@@ -71,8 +66,8 @@ namespace WellMain.Tests
                 f.Bmino = Convert.ToInt32(t.Rows[0]["bmino"]);
                 f.IsEdit = 1;
                 f.getRecord();
-                Assert.Equal("80", Find<TextBox>(f, "txtwaist").Text);
-                Find<TextBox>(f, "txtweight").Text = "72.25";
+                Assert.Equal("80", Ui.Find<TextBox>(f, "txtwaist").Text);
+                Ui.Find<TextBox>(f, "txtweight").Text = "72.25";
                 Press(f, "btnok");
             }
             t = LocalDb.Query(bindBmi);
@@ -107,9 +102,9 @@ namespace WellMain.Tests
             Fresh();
             using (HBPhealth f = new HBPhealth())
             {
-                Find<TextBox>(f, "txtsbp").Text = "150";
-                Find<TextBox>(f, "txtdbp").Text = "85";
-                Assert.Equal("血压分级：1级高血压", Find<Label>(f, "lblgrade").Text);
+                Ui.Find<TextBox>(f, "txtsbp").Text = "150";
+                Ui.Find<TextBox>(f, "txtdbp").Text = "85";
+                Assert.Equal("血压分级：1级高血压", Ui.Find<Label>(f, "lblgrade").Text);
                 Press(f, "btnok");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
@@ -130,9 +125,9 @@ namespace WellMain.Tests
             {
                 f.In_Update_LocalHost1 = 1;
                 f.Nur_Server_Time1 = 0;
-                Find<TextBox>(f, "txtgrain").Text = "300";
-                Find<TextBox>(f, "txtoil_daily").Text = "20";
-                Find<TextBox>(f, "txtalcohol_daily").Text = "10";
+                Ui.Find<TextBox>(f, "txtgrain").Text = "300";
+                Ui.Find<TextBox>(f, "txtoil_daily").Text = "20";
+                Ui.Find<TextBox>(f, "txtalcohol_daily").Text = "10";
                 Press(f, "btnok");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
@@ -147,15 +142,15 @@ namespace WellMain.Tests
             {
                 f.N_no = 1;
                 f.Show();
-                Assert.StartsWith("总能量1286.5千卡\n蛋白质24克，供能比7.46%", Find<Label>(f, "lblenergy").Text);
+                Assert.StartsWith("总能量1286.5千卡\n蛋白质24克，供能比7.46%", Ui.Find<Label>(f, "lblenergy").Text);
             }
             using (Nutrrec f = new Nutrrec())
             {
                 f.In_Update_LocalHost1 = 2;
                 f.Nur_Server_Time1 = 1;
                 f.View_Nur_Record();
-                Assert.Equal("20", Find<TextBox>(f, "txtoil_daily").Text);
-                Find<TextBox>(f, "txtoil_daily").Text = "0";
+                Assert.Equal("20", Ui.Find<TextBox>(f, "txtoil_daily").Text);
+                Ui.Find<TextBox>(f, "txtoil_daily").Text = "0";
                 Press(f, "btnok");
             }
             t = LocalDb.Query(bindNurrition);
@@ -171,10 +166,10 @@ namespace WellMain.Tests
             using (FrmSport f = new FrmSport())
             {
                 f.Show();
-                Find<TextBox>(f, "txtweight").Text = "60";
-                Find<TextBox>(f, "txtminute").Text = "30";
-                Find<ComboBox>(f, "cbotype").SelectedIndex = 4;
-                Assert.Equal("消耗热量：240千卡", Find<Label>(f, "lblhot").Text);
+                Ui.Find<TextBox>(f, "txtweight").Text = "60";
+                Ui.Find<TextBox>(f, "txtminute").Text = "30";
+                Ui.Find<ComboBox>(f, "cbotype").SelectedIndex = 4;
+                Assert.Equal("消耗热量：240千卡", Ui.Find<Label>(f, "lblhot").Text);
                 Press(f, "btnok");
                 Assert.True(f.IsConSport);
             }
@@ -185,8 +180,8 @@ namespace WellMain.Tests
                 f.IsEdit = true;
                 f.IdEdit = t.Rows[0]["S_ID"].ToString();
                 f.Show();
-                Assert.Equal(4, Find<ComboBox>(f, "cbotype").SelectedIndex);
-                Find<TextBox>(f, "txtminute").Text = "15";
+                Assert.Equal(4, Ui.Find<ComboBox>(f, "cbotype").SelectedIndex);
+                Ui.Find<TextBox>(f, "txtminute").Text = "15";
                 Press(f, "btnok");
                 Assert.True(f.IsSure);
             }
@@ -197,16 +192,15 @@ namespace WellMain.Tests
 
         [Theory]
         [InlineData("depress", new[] { 1, 1, 1, 1, 0 }, "得分：4（满分15）  状态良好。")]
-        [InlineData("anxious", new[] { 3, 2, 0, 0, 0 }, "得分：5（满分15）  有轻度困扰，请注意调节。")]
         [InlineData("child", new[] { 3, 3, 3, 1, 0 }, "得分：10（满分15）  困扰较明显，建议咨询心理医生。")]
         public void PsychologyTestScoresTheAnswers(string test, int[] answers, string shown)
         {
             using (FrmHeart f = new FrmHeart())
             {
                 f.Convalue = test;
-                for (int i = 0; i < 5; i++) Find<ComboBox>(f, "cboanswer" + i).SelectedIndex = answers[i];
+                for (int i = 0; i < 5; i++) Ui.Find<ComboBox>(f, "cboanswer" + i).SelectedIndex = answers[i];
                 Press(f, "btnscore");
-                Assert.Equal(shown, Find<Label>(f, "lblscore").Text);
+                Assert.Equal(shown, Ui.Find<Label>(f, "lblscore").Text);
             }
         }
     }

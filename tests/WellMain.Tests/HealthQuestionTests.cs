@@ -48,10 +48,10 @@ namespace WellMain.Tests
                 q.Server_time = 1;
                 q.VieworUpdate();
                 q.Show();
-                Assert.Equal("130", Find(q, "sbp").Text);
-                Assert.Equal("吸烟", Find(q, "smoking_status").Text);
-                Assert.False(Find(q, "sbp").Enabled);
-                Assert.False(Find(q, "btnSubmit").Visible);
+                Assert.Equal("130", Ui.Find(q, "sbp").Text);
+                Assert.Equal("吸烟", Ui.Find(q, "smoking_status").Text);
+                Assert.False(Ui.Find(q, "sbp").Enabled);
+                Assert.False(Ui.Find(q, "btnSubmit").Visible);
             }
         }
 
@@ -67,19 +67,14 @@ namespace WellMain.Tests
                 q.Show();
                 for (int i = 0; i < values.Length; i += 2)
                 {
-                    Control c = Find(q, values[i]);
+                    Control c = Ui.Find(q, values[i]);
                     if (c is CheckBox) ((CheckBox)c).Checked = values[i + 1] == "1";
                     else if (c is ComboBox) ((ComboBox)c).SelectedIndex = System.Array.IndexOf((string[])c.Tag, values[i + 1]) / 2;
                     else c.Text = values[i + 1];
                 }
-                ((Button)Find(q, button)).PerformClick();
+                ((Button)Ui.Find(q, button)).PerformClick();
                 return q.DialogResult;
             }
-        }
-
-        private static Control Find(Form f, string name)
-        {
-            return f.Controls.Find(name, true)[0];
         }
     }
 }

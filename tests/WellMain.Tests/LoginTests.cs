@@ -62,12 +62,6 @@ namespace WellMain.Tests
             main.menuItem_zhuxiao_Click(null, EventArgs.Empty);
         }
 
-        protected static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
         protected static string Text(Control root, string name)
         {
             return Ui.Find(root, name).Text;
@@ -175,7 +169,7 @@ namespace WellMain.Tests
             Login(login =>
             {
                 Process p = (Process)typeof(FrmLogin).GetField("process1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(login);
-                Pump(() => { try { return p.Id > 0; } catch (InvalidOperationException) { return false; } });
+                Ui.Wait(() => { try { return p.Id > 0; } catch (InvalidOperationException) { return false; } });
                 file = p.StartInfo.FileName;
                 Thread.Sleep(1500);
                 running = !p.HasExited;
@@ -220,7 +214,7 @@ namespace WellMain.Tests
             Login(login =>
             {
                 Ui.Click(login, "Login_btn2_pictureBox");
-                Pump(() => seen != null);
+                Ui.Wait(() => seen != null);
             }, main =>
             {
                 seen = new[] { Text(main, "label3"), Text(main, "healtstars"), Text(main, "nolevel"), Text(main, "reccount1"), Bar(main, "Pre_diab_01"), Bar(main, "Pre_bmi_01") };

@@ -12,17 +12,7 @@ namespace WellMain.Tests
     {
         public static void Open(Action<FrmMain> act, Action<Form> dialog)
         {
-            // Read before the main window's settings are used: under the runner, the connection strings are not found after.
-            string config = SqlHelper.Connection;
-            UserShare.usercode = UserShare.a_usercode = "100001"; UserShare.usename = "testuser"; UserShare.usertype = "U";
-            UserShare.sexx = 1; UserShare.borndate = new DateTime(1975, 6, 15);
-            UserShare.getProvince();
-            using (Form owner = new Form())
-            {
-                FrmMain main = new FrmMain { Owner = owner };
-                try { Ui.Run(main, delegate { try { act(main); } finally { main.maxmin = 1; } }, dialog); }
-                finally { Ui.Answer = null; }
-            }
+            MainWin.Open("100001", "testuser", act, dialog);
         }
 
         // Opens the health records (the home page's "进入") and the tab at index.

@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using WellHelper;
 using Xunit;
@@ -19,30 +17,28 @@ namespace WellMain.Tests
 
         public static void Open(Action<FrmMain> act, Action<Form> dialog = null)
         {
-            string unused = SqlHelper.Connection; // read before the settings classes load: under the runner they hide the config
-            UserShare.usercode = UserShare.a_usercode = "100090"; UserShare.usename = "mainuser"; UserShare.usertype = "U"; UserShare.userpwd = "test123";
-            UserShare.sexx = 1; UserShare.borndate = new DateTime(1975, 6, 15);
-            UserShare.getProvince();
-            FrmMain f = new FrmMain();
-            Owner = new Form();
-            f.Owner = Owner;
-            Exception error = null;
+            Open("100090", "mainuser", act, dialog);
+        }
+
+        public static void Open(string code, string name, Action<FrmMain> act, Action<Form> dialog)
+        {
+            SignIn(code, name);
             bool ran = false;
-            Ui.Run(f, () => { ran = true; try { act(f); } catch (Exception e) { error = e; } f.maxmin = 1; }, dialog);
-            Owner.Dispose();
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+            using (Owner = new Form())
+            {
+                FrmMain f = new FrmMain { Owner = Owner };
+                try { Ui.Run(f, () => { ran = true; try { act(f); } finally { f.maxmin = 1; } }, dialog); }
+                finally { Ui.Answer = null; }
+            }
             Assert.True(ran);
         }
 
-        public static void Wait(Func<bool> done)
+        public static void SignIn(string code, string name)
         {
-            for (int i = 0; i < 200 && !done(); i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.True(done());
-        }
-
-        public static T Get<T>(Control root, string name) where T : Control
-        {
-            return (T)Ui.Find(root, name);
+            string unused = SqlHelper.Connection; // read before the settings classes load: under the runner they hide the config
+            UserShare.usercode = UserShare.a_usercode = code; UserShare.usename = name; UserShare.usertype = "U"; UserShare.userpwd = "test123";
+            UserShare.sexx = 1; UserShare.borndate = new DateTime(1975, 6, 15);
+            UserShare.getProvince();
         }
 
         // The side menu: pictures 1-6, then the links 短消息 (7), 我的收藏 (8), 健康资讯 (9).
@@ -109,7 +105,7 @@ namespace WellMain.Tests
 
         public static void Opened(string line)
         {
-            Wait(() => File.Exists(Log) && File.ReadAllLines(Log).Select(l => l.Trim()).Contains(line));
+            Ui.Wait(() => File.Exists(Log) && File.ReadAllLines(Log).Select(l => l.Trim()).Contains(line));
         }
     }
 
@@ -155,12 +151,12 @@ namespace WellMain.Tests
             MainWin.Open(f =>
             {
                 MainWin.Menu(f, 3);
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridHospital");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridHospital");
                 Assert.True(Ui.Find(f, "pl_hospital").Visible);
                 Assert.Equal(4, grid.Rows.Count);
                 Assert.Equal("共有4条记录！", Ui.Find(f, "lblcountresult").Text);
                 Ui.Click(f, "btnbycon");
-                MainWin.Wait(() => grid.Rows.Count == 2);
+                Ui.Wait(() => grid.Rows.Count == 2);
                 Assert.Equal(new object[] { "市第二人民医院", "社区卫生服务中心" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["wh_h_name"].Value));
             }, d => { MainWin.Pick(d.Controls.OfType<ComboBox>().First(), "上海"); Ui.Press(d, "查询"); });
         }
@@ -179,7 +175,7 @@ namespace WellMain.Tests
                 object tip = typeof(ToolTip).GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainWin.Field(f, "toolTip1"));
                 Assert.Equal("内分泌科，擅长糖尿病及代谢综合征的健康管理。", ((Control)tip).Text);
                 Ui.Click(card, "pictureBox1");
-                Assert.Equal(3, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(3, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Assert.Equal("D00002", Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code='100090' and Le_Title='问诊'"));
             }, d => Write(d, "问诊", "血糖偏高怎么调理？"));
         }
@@ -192,7 +188,7 @@ namespace WellMain.Tests
                 Ui.Click(f, "simpleButton21");
                 Control card = Ui.Find(f, "flowLayoutPanelmydoc").Controls.Cast<Control>().Single(c => ((WindowControl.UcDocs)c).Docselectno == "D00001");
                 Ui.Click(card, "pictureBox3");
-                Assert.Equal(5, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(5, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Assert.Contains("13900000000", Server.Scalar("select Le_Content from Uw_User_Letters where FromUser_code='100090' and ToUser_code='D00001'"));
             }, d => { d.Controls["txtphone"].Text = "13900000000"; Ui.Press(d, "发送"); });
         }
@@ -206,10 +202,10 @@ namespace WellMain.Tests
             Letter("100090", "D00002", "未写完", "2010-04-04 09:00:00", 1);
             MainWin.Open(f =>
             {
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridViewnote");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridViewnote");
                 MainWin.Menu(f, 7);
                 Assert.True(Ui.Find(f, "Tab_UserInfo").Visible);
-                Assert.Equal(3, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(3, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Assert.Equal(new object[] { "化验结果", "复诊提醒" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FTitle"].Value));
                 Assert.Contains("化验结果的内容", Ui.Find(f, "richTextBox1").Text);
                 Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=" + newer));
@@ -222,11 +218,11 @@ namespace WellMain.Tests
                 Assert.Equal(new object[] { "咳嗽咨询", "化验结果", "复诊提醒" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FTitle"].Value));
                 Ui.Click(f, "button3");
                 Assert.Equal("未写完", grid.Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
-                Assert.Equal("短消息管理(草稿箱)", MainWin.Get<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
+                Assert.Equal("短消息管理(草稿箱)", Ui.Find<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
                 Letter("D00003", "100090", "新到通知", "2010-04-08 09:00:00");
                 MainWin.Menu(f, 1);
                 MainWin.Menu(f, 7);
-                Assert.Equal("短消息管理(收件箱)", MainWin.Get<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
+                Assert.Equal("短消息管理(收件箱)", Ui.Find<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
                 Assert.Equal("已读", grid.Rows[0].Cells["flag_re"].Value);
                 Assert.True(grid.Columns["flag_re"].Visible);
             });
@@ -240,7 +236,7 @@ namespace WellMain.Tests
             {
                 MainWin.Menu(f, 7);
                 Ui.Click(f, "btnnotereply");
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridViewnote");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridViewnote");
                 Assert.Equal("回复：戒烟计划", grid.Rows[0].Cells["FTitle"].Value);
                 Assert.Equal("D00003", Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code='100090' and Le_Title='回复：戒烟计划'"));
             }, d => Write(d, null, "好的，下周开始。"));
@@ -254,7 +250,7 @@ namespace WellMain.Tests
             {
                 MainWin.Menu(f, 7);
                 Ui.Click(f, "btnSendNewNote");
-                Assert.Equal("早餐吃什么", MainWin.Get<DataGridView>(f, "dataGridViewnote").Rows[0].Cells["FTitle"].Value);
+                Assert.Equal("早餐吃什么", Ui.Find<DataGridView>(f, "dataGridViewnote").Rows[0].Cells["FTitle"].Value);
                 Assert.Equal("D00002", Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code='100090' and Le_Title='早餐吃什么'"));
             }, d => Write(d, "早餐吃什么", "早餐建议？"));
         }
@@ -273,7 +269,7 @@ namespace WellMain.Tests
                 Ui.Answer = "OK";
                 Ui.Click(f, "btnDeleteNote");
                 Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + id));
-                Assert.Equal("保留通知", MainWin.Get<DataGridView>(f, "dataGridViewnote").Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
+                Assert.Equal("保留通知", Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
             });
             Assert.Equal(new[] { "您确定要删除此消息吗？", "您确定要删除此消息吗？" }, Ui.Messages);
         }
@@ -303,7 +299,7 @@ namespace WellMain.Tests
                 System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)MainWin.Field(f, "timerselfdoc");
                 Assert.True(timer.Enabled);
                 timer.Interval = 100;
-                MainWin.Wait(() => FrmSelftip.myRef != null && !timer.Enabled);
+                Ui.Wait(() => FrmSelftip.myRef != null && !timer.Enabled);
                 Assert.True(FrmSelftip.myRef.Visible);
                 FrmSelftip.myRef.Close();
             });
@@ -314,15 +310,15 @@ namespace WellMain.Tests
         {
             MainWin.Open(f =>
             {
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridRss");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridRss");
                 MainWin.Menu(f, 9);
-                MainWin.Wait(() => grid.Rows.Count == 8);
+                Ui.Wait(() => grid.Rows.Count == 8);
                 int care = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["info_type"].Value.ToString() == "保健知识").Index;
                 MainWin.Cell(grid, "OnCellContentClick", 4, care);
-                MainWin.Wait(() => grid.Rows.Count == 4);
+                Ui.Wait(() => grid.Rows.Count == 4);
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("保健知识", r.Cells["info_type"].Value));
                 Ui.Click(f, "btnMore");
-                MainWin.Wait(() => grid.Rows.Count == 1);
+                Ui.Wait(() => grid.Rows.Count == 1);
                 Assert.Equal("专家提醒：春季是高血压高发期", grid.Rows[0].Cells["rTitle"].Value);
             }, d => { d.Controls.OfType<TextBox>().First().Text = "高血压"; Ui.Press(d, "查询"); });
         }
@@ -332,9 +328,9 @@ namespace WellMain.Tests
         {
             MainWin.Open(f =>
             {
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridRss");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridRss");
                 MainWin.Menu(f, 9);
-                MainWin.Wait(() => grid.Rows.Count == 8);
+                Ui.Wait(() => grid.Rows.Count == 8);
                 MainWin.Cell(grid, "OnCellContentClick", 0, 1);
                 MainWin.Cell(grid, "OnCellContentClick", 0, 2);
                 string[] ticked = { grid.Rows[1].Cells["rTitle"].Value.ToString(), grid.Rows[2].Cells["rTitle"].Value.ToString() };
@@ -343,7 +339,7 @@ namespace WellMain.Tests
                 Assert.Equal(new object[] { "收藏", "已收藏", "已收藏" }, new[] { 0, 1, 2 }.Select(i => grid.Rows[i].Cells["addinfor"].Value));
                 grid.Sort(grid.Columns["rTitle"], System.ComponentModel.ListSortDirection.Ascending);
                 Func<string[]> green = () => grid.Rows.Cast<DataGridViewRow>().Where(r => ((DataGridViewLinkCell)r.Cells["addinfor"]).LinkColor == System.Drawing.Color.Green).Select(r => r.Cells["rTitle"].Value.ToString()).OrderBy(t => t).ToArray();
-                MainWin.Wait(() => green().SequenceEqual(ticked.OrderBy(t => t)));
+                Ui.Wait(() => green().SequenceEqual(ticked.OrderBy(t => t)));
                 Assert.Equal("已收藏", grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["rTitle"].Value.ToString() == ticked[0]).Cells["addinfor"].Value);
             });
         }
@@ -355,8 +351,8 @@ namespace WellMain.Tests
             LocalDb.Exec("insert into Well_Placard(Well_Title,Send_Time,Well_Url,Well_Read) values('旧公告','2009-01-01 08:00:00','http://127.0.0.1:8080/old.html','green')");
             MainWin.Open(f =>
             {
-                LinkLabel link3 = MainWin.Get<LinkLabel>(f, "link3");
-                MainWin.Wait(() => link3.Text == "03.高血压患者的饮食建议");
+                LinkLabel link3 = Ui.Find<LinkLabel>(f, "link3");
+                Ui.Wait(() => link3.Text == "03.高血压患者的饮食建议");
                 Assert.Equal("0", LocalDb.Scalar("select count(*) from Well_Placard where Well_Title='旧公告'"));
                 Assert.Equal("12", LocalDb.Scalar("select count(*) from Well_Placard"));
                 Assert.Equal(System.Drawing.Color.Green, link3.LinkColor);
@@ -379,9 +375,9 @@ namespace WellMain.Tests
                 ((ToolStripMenuItem)MainWin.Field(f, "EditDataStripMenuItem")).PerformClick();
                 Assert.True(Ui.Find(f, "Tab_UserInfo").Visible);
                 Assert.Equal("王芳", Ui.Find(f, "name").Text);
-                MainWin.Pick(MainWin.Get<ComboBox>(f, "province_id"), "上海市");
-                MainWin.Pick(MainWin.Get<ComboBox>(f, "city_id"), "S-上海市");
-                MainWin.Pick(MainWin.Get<ComboBox>(f, "area_id"), "P-浦东新区");
+                MainWin.Pick(Ui.Find<ComboBox>(f, "province_id"), "上海市");
+                MainWin.Pick(Ui.Find<ComboBox>(f, "city_id"), "S-上海市");
+                MainWin.Pick(Ui.Find<ComboBox>(f, "area_id"), "P-浦东新区");
                 Ui.Find(f, "email").Text = "wang@example.com";
                 Ui.Find(f, "mobile").Text = "13912345678";
                 Ui.Click(f, "btnReg");
@@ -419,7 +415,7 @@ namespace WellMain.Tests
             {
                 ((ToolStripMenuItem)MainWin.Field(f, "EditpwdStripMenuItem")).PerformClick();
                 Assert.True(Ui.Find(f, "Tab_UserInfo").Visible);
-                Assert.Equal(1, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(1, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Ui.Find(f, "txtoldpwd").Text = "wrong1";
                 Ui.Find(f, "txtnewPwd").Text = Ui.Find(f, "txtnewpwd1").Text = "abc123";
                 Ui.Click(f, "simpleButton18");
@@ -470,9 +466,9 @@ namespace WellMain.Tests
             MainWin.Opener("http://www.healthportal.example", "mailto:support@healthportal.example", "iexplore.exe");
             MainWin.Open(f =>
             {
-                MainWin.Link(MainWin.Get<LinkLabel>(f, "linkwellweb"));
+                MainWin.Link(Ui.Find<LinkLabel>(f, "linkwellweb"));
                 MainWin.Opened("http://www.healthportal.example");
-                MainWin.Link(MainWin.Get<LinkLabel>(f, "linkLabel4"));
+                MainWin.Link(Ui.Find<LinkLabel>(f, "linkLabel4"));
                 MainWin.Opened("mailto:support@healthportal.example");
                 Ui.Click(f, "btnaskmore");
                 MainWin.Opened("iexplore.exe http://www.healthportal.example");
@@ -565,7 +561,7 @@ namespace WellMain.Tests
                 MainWin.Menu(f, 3);
                 NoNet(f);
                 Assert.False(Ui.Find(f, "btnbycon").Enabled);
-                Assert.Equal(0, MainWin.Get<DataGridView>(f, "dataGridHospital").Rows.Count);
+                Assert.Equal(0, Ui.Find<DataGridView>(f, "dataGridHospital").Rows.Count);
                 Ui.Click(f, "btnbycon");
             });
             Assert.Equal("很抱歉，您暂时无法访问互联网，此功能不可用。", Ui.Messages.Single());
@@ -588,10 +584,10 @@ namespace WellMain.Tests
             MainWin.Open(f =>
             {
                 MainWin.Menu(f, 7);
-                Assert.Equal(3, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(3, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 NoNet(f);
                 Assert.False(Ui.Find(f, "btnSendNewNote").Enabled || Ui.Find(f, "btnDeleteNote").Enabled);
-                Assert.Equal(0, MainWin.Get<DataGridView>(f, "dataGridViewnote").Rows.Count);
+                Assert.Equal(0, Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Count);
             });
         }
 
@@ -615,9 +611,9 @@ namespace WellMain.Tests
             MainWin.Opener("iexplore.exe");
             MainWin.Open(f =>
             {
-                DataGridView grid = MainWin.Get<DataGridView>(f, "dataGridmyrss");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridmyrss");
                 MainWin.Menu(f, 8);
-                Assert.Equal(4, MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+                Assert.Equal(4, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Assert.Equal(3, grid.Rows.Count);
                 MainWin.Cell(grid, "OnCellContentClick", 4, 1);
                 MainWin.Opened("iexplore.exe http://127.0.0.1:8080/news/乙.html");
@@ -639,7 +635,7 @@ namespace WellMain.Tests
             LocalDb.Exec("insert into Well_Placard(Well_Title,Send_Time,Well_Url,Well_Read) values('本地公告','2010-05-01 08:00:00','http://127.0.0.1:8080/placard/local.html','red'),('更早公告','2010-04-01 08:00:00','','black')");
             MainWin.Open(f =>
             {
-                LinkLabel link1 = MainWin.Get<LinkLabel>(f, "link1");
+                LinkLabel link1 = Ui.Find<LinkLabel>(f, "link1");
                 Assert.Equal("01.本地公告", link1.Text);
                 Assert.Equal(System.Drawing.Color.Red, link1.LinkColor);
                 MainWin.Link(link1);
@@ -654,7 +650,7 @@ namespace WellMain.Tests
             {
                 MainWin.Menu(f, 4);
                 Assert.False(Ui.Find(f, "btnReg").Enabled || Ui.Find(f, "email").Enabled || Ui.Find(f, "simpleButton18").Enabled);
-                MainWin.Get<TabControl>(f, "Tab_UserInfo").SelectedIndex = 1;
+                Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex = 1;
                 Ui.Find(f, "txtoldpwd").Text = "test123";
                 Ui.Find(f, "txtnewPwd").Text = Ui.Find(f, "txtnewpwd1").Text = "abc123";
                 Ui.Click(f, "simpleButton18");
@@ -682,8 +678,7 @@ namespace WellMain.Tests
             Form login = new Form();
             MainWin.CloseChoice("000", () => Ui.Run(login, () =>
             {
-                UserShare.usercode = UserShare.a_usercode = "100090"; UserShare.usename = "mainuser"; UserShare.usertype = "U"; UserShare.userpwd = "test123";
-                UserShare.getProvince();
+                MainWin.SignIn("100090", "mainuser");
                 FrmMain f = new FrmMain();
                 f.Owner = login;
                 login.Hide();

@@ -29,14 +29,11 @@ namespace WellMain.Tests
             while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("WellServer ready")) { }
             if (line == null) throw new InvalidOperationException("the server stand-in did not start");
             SqlHelper.Connection = SqlHelper.Connection.Replace("127.0.0.1,1433", "127.0.0.1," + tds);
-            Http = "http://127.0.0.1:" + http + "/";
+            string baseUrl = "http://127.0.0.1:" + http + "/";
             foreach (string name in new[] { "WellMain_wellservice_WellService", "WellMain_ZalsaVioService_DataTransferService" })
-                Settings.Default[name] = ((string)Settings.Default[name]).Replace("http://127.0.0.1:8080/", Http);
-            PointUpdateList(Http);
+                Settings.Default[name] = ((string)Settings.Default[name]).Replace("http://127.0.0.1:8080/", baseUrl);
+            PointUpdateList(baseUrl);
         }
-
-        // The base address of the stand-in's web services and update folder.
-        public static string Http;
 
         private static int FreePort()
         {

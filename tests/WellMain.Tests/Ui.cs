@@ -64,6 +64,19 @@ namespace WellMain.Tests
             return root.Controls.Find(name, true)[0];
         }
 
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)Find(root, name);
+        }
+
+        // Handles window messages until done, for 20 seconds at the most.
+        public static void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Xunit.Assert.True(done());
+        }
+
         // Presses the button with this caption on a dialog.
         public static void Press(Form dialog, string text)
         {

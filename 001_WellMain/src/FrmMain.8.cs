@@ -870,6 +870,7 @@ namespace WellMain
 
         private void btnDeleteNote_Click(object sender, EventArgs e)
         {
+            int folder = fjx; // the tab-change handler below resets fjx to the inbox
             try
             {
                 string fid = dataGridViewnote.Rows[dataGridViewnote.CurrentCell.RowIndex].Cells["FID"].Value.ToString();
@@ -891,9 +892,9 @@ namespace WellMain
                 return;
             }
             IsNoteManage();
-            // Re-runs the list filter selected by fjx. An unknown value falls back to button1, the
+            // Re-runs the list filter of the folder shown before. An unknown value falls back to button1, the
             // same handler as case 1.
-            switch (fjx )
+            switch (folder)
             {
                 case 1:
                     button1_Click(new object(), new EventArgs());

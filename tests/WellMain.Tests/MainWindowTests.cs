@@ -260,6 +260,7 @@ namespace WellMain.Tests
         {
             string id = Letter("D00001", "100090", "过期通知", "2010-04-07 09:00:00");
             Letter("D00001", "100090", "保留通知", "2010-04-01 09:00:00");
+            string draft = Letter("100090", "D00002", "废弃草稿", "2010-04-02 09:00:00", 1);
             MainWin.Open(f =>
             {
                 MainWin.Menu(f, 7);
@@ -270,8 +271,14 @@ namespace WellMain.Tests
                 Ui.Click(f, "btnDeleteNote");
                 Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + id));
                 Assert.Equal("保留通知", Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
+                // A deletion in another folder shows that folder again.
+                Ui.Click(f, "button3");
+                Ui.Click(f, "btnDeleteNote");
+                Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + draft));
+                Assert.Equal("短消息管理(草稿箱)", Ui.Find<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
+                Assert.Equal(0, Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Count);
             });
-            Assert.Equal(new[] { "您确定要删除此消息吗？", "您确定要删除此消息吗？" }, Ui.Messages);
+            Assert.Equal(new[] { "您确定要删除此消息吗？", "您确定要删除此消息吗？", "您确定要删除此消息吗？" }, Ui.Messages);
         }
 
         [Fact]

@@ -45,8 +45,6 @@ namespace System.Data.OleDb
             using (SqliteCommand c = Bind()) return c.ExecuteScalar();
         }
 
-        public new OleDbDataReader ExecuteReader() => ExecuteReader(CommandBehavior.Default);
-
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior) => new OleDbDataReader(Bind().ExecuteReader(behavior));
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader(behavior);

@@ -7,6 +7,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -55,18 +56,12 @@ namespace Microsoft.Reporting.WinForms
             {
                 PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(ds.Value);
                 sb.AppendLine(ds.Name);
-                for (int i = 0; i < props.Count; i++)
-                    sb.Append(i == 0 ? "" : "\t").Append(props[i].Name);
-                sb.AppendLine();
+                sb.AppendLine(string.Join("\t", props.Cast<PropertyDescriptor>().Select(p => p.Name)));
                 IList list = ds.Value == null ? null : ListBindingHelper.GetList(ds.Value) as IList;
                 if (list != null)
                 {
                     foreach (object row in list)
-                    {
-                        for (int i = 0; i < props.Count; i++)
-                            sb.Append(i == 0 ? "" : "\t").Append(Cell(props[i].GetValue(row)));
-                        sb.AppendLine();
-                    }
+                        sb.AppendLine(string.Join("\t", props.Cast<PropertyDescriptor>().Select(p => Cell(p.GetValue(row)))));
                 }
                 sb.AppendLine();
             }
@@ -85,7 +80,6 @@ namespace Microsoft.Reporting.WinForms
         private readonly TabControl tabs = new TabControl();
         private string[] printLines;
         private int printLine;
-        private DisplayMode displayMode;
 
         public ReportViewer()
         {
@@ -104,16 +98,15 @@ namespace Microsoft.Reporting.WinForms
         public bool ShowStopButton { get; set; }
         public bool ShowToolBar { get; set; }
 
+        // The stand-in has one view, the grids: the mode changes nothing.
         public void SetDisplayMode(DisplayMode mode)
         {
-            displayMode = mode;
         }
 
         /// <summary>Drops the report, its data sources and the grids.</summary>
         public void Reset()
         {
             localReport = new LocalReport();
-            displayMode = DisplayMode.Normal;
             ClearGrids();
         }
 

@@ -184,12 +184,7 @@ namespace WellServer
                 char c = sql[i];
                 if (c == '\'' || c == '"' || c == '[')
                 {
-                    char end = c == '[' ? ']' : c;
-                    int j = sql.IndexOf(end, i + 1);
-                    while (end == '\'' && j >= 0 && j + 1 < sql.Length && sql[j + 1] == '\'')
-                        j = sql.IndexOf(end, j + 2);
-                    if (j < 0)
-                        j = sql.Length - 1;
+                    int j = CloseOf(sql, i, c == '[' ? ']' : c);
                     sb.Append(sql, i, j - i + 1);
                     i = j;
                 }
@@ -212,6 +207,16 @@ namespace WellServer
             if (sb.ToString().Trim().Length > 0)
                 list.Add(sb.ToString());
             return list;
+        }
+
+        // The index of the character that closes the literal or name opened at open ('' inside a '...' literal is a
+        // quote); the last index when nothing closes it.
+        static int CloseOf(string s, int open, char end)
+        {
+            int j = s.IndexOf(end, open + 1);
+            while (end == '\'' && j >= 0 && j + 1 < s.Length && s[j + 1] == '\'')
+                j = s.IndexOf(end, j + 2);
+            return j < 0 ? s.Length - 1 : j;
         }
 
         /// <summary>
@@ -242,16 +247,7 @@ namespace WellServer
                 sb.Append(code);
                 if (q >= s.Length)
                     break;
-                int j = q + 1;
-                while (true)
-                {
-                    j = s.IndexOf('\'', j);
-                    if (j < 0 || j + 1 >= s.Length || s[j + 1] != '\'')
-                        break;
-                    j += 2;
-                }
-                if (j < 0)
-                    j = s.Length - 1;
+                int j = CloseOf(s, q, '\'');
                 sb.Append(s, q, j - q + 1);
                 i = j + 1;
                 afterLiteral = true;

@@ -195,16 +195,18 @@ namespace WellServer
                 names.Add(col);
                 marks.Add("@p" + marks.Count);
             }
+            string sql = "delete from " + table + " where user_code=@user_code and user_times=@user_times; insert into " + table
+                + "(" + string.Join(",", names) + ") values(" + string.Join(",", marks) + ")";
+            bool code = t.Columns.Contains("user_code"), times = t.Columns.Contains("user_times");
             int done = 0;
             foreach (DataRow r in t.Rows)
             {
                 var ps = new Dictionary<string, object>();
                 for (int i = 0; i < t.Columns.Count; i++)
                     ps["@p" + i] = r[i] is DBNull ? null : r[i];
-                ps["@user_code"] = t.Columns.Contains("user_code") ? r["user_code"] : null;
-                ps["@user_times"] = t.Columns.Contains("user_times") ? r["user_times"] : null;
-                List<Result> rs = db.Run("delete from " + table + " where user_code=@user_code and user_times=@user_times; insert into " + table
-                    + "(" + string.Join(",", names) + ") values(" + string.Join(",", marks) + ")", ps);
+                ps["@user_code"] = code ? r["user_code"] : null;
+                ps["@user_times"] = times ? r["user_times"] : null;
+                List<Result> rs = db.Run(sql, ps);
                 done += rs[1].Count;
             }
             return done == t.Rows.Count;

@@ -22,26 +22,31 @@ namespace WellMain.Tests
             Assert(p.ExitCode == 0, "sqlite3 failed");
         }
 
-        // Runs a query through AccessHelper with the program's own OleDbParameter type (System.Data has one of the
-        // same name, so the test code cannot name it).
+        // Runs a query through AccessHelper; the values are bound to @p0, @p1, ... in order.
         public static DataTable Query(string sql, params object[] values)
+        {
+            return ((DataSet)Call("ExecuteDataset", sql, values)).Tables[0];
+        }
+
+        public static int Exec(string sql, params object[] values)
+        {
+            return (int)Call("ExecuteNonQuery", sql, values);
+        }
+
+        public static string Scalar(string sql, params object[] values)
+        {
+            return Convert.ToString(Call("ExecuteScalar", sql, values));
+        }
+
+        // Calls the AccessHelper method with the program's own OleDbParameter type (System.Data has one of the same
+        // name, so the test code cannot name it).
+        private static object Call(string method, string sql, object[] values)
         {
             Type type = typeof(AccessHelper).Assembly.GetType("System.Data.OleDb.OleDbParameter");
             Array ps = Array.CreateInstance(type, values.Length);
             for (int i = 0; i < values.Length; i++) ps.SetValue(Activator.CreateInstance(type, "@p" + i, values[i]), i);
-            object ds = typeof(AccessHelper).GetMethod("ExecuteDataset", new[] { typeof(string), typeof(CommandType), typeof(string), ps.GetType() })
+            return typeof(AccessHelper).GetMethod(method, new[] { typeof(string), typeof(CommandType), typeof(string), ps.GetType() })
                 .Invoke(null, new object[] { AccessHelper.sysconnectionString, CommandType.Text, sql, ps });
-            return ((DataSet)ds).Tables[0];
-        }
-
-        public static int Exec(string sql)
-        {
-            return AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, sql);
-        }
-
-        public static string Scalar(string sql)
-        {
-            return Convert.ToString(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, sql));
         }
 
         private static void Assert(bool ok, string message)

@@ -84,10 +84,10 @@ namespace WellMain.Tests
         public OnlineLoginTests(Server server)
         {
             this.server = server;
-            if (Server.Scalar("select count(*) from well_reg_userinfo where user_code='" + Code + "'") == "0")
+            if (Server.Scalar("select count(*) from well_reg_userinfo where user_code=@p0", Code) == "0")
             {
-                Server.Scalar("insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values('" + Code + "','" + Name + "','" + Hash(Pwd) + "','U',2,'1982-03-04')");
-                Server.Scalar("insert into well_user_step(user_code,healthlevelstars,silver_star,gold_star,gold_crown,healthstars) values('" + Code + "',300,7,2,1,85)");
+                Server.Scalar("insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values(@p0,@p1,@p2,'U',2,'1982-03-04')", Code, Name, Hash(Pwd));
+                Server.Scalar("insert into well_user_step(user_code,healthlevelstars,silver_star,gold_star,gold_crown,healthstars) values(@p0,300,7,2,1,85)", Code);
             }
         }
 
@@ -125,9 +125,9 @@ namespace WellMain.Tests
             Assert.True(back);
             Assert.False(splash); // the main window's load closed the login splash
             Assert.Empty(Ui.Messages);
-            Assert.Equal("1", Server.Scalar("select user_times from well_reg_userinfo where user_code='" + Code + "'"));
+            Assert.Equal("1", Server.Scalar("select user_times from well_reg_userinfo where user_code=@p0", Code));
             // The account is kept locally for the offline login.
-            Assert.Equal(Hash(Pwd), LocalDb.Scalar("select user_pwd from well_reg_userinfo where user_code='" + Code + "'"));
+            Assert.Equal(Hash(Pwd), LocalDb.Scalar("select user_pwd from well_reg_userinfo where user_code=@p0", Code));
         }
 
         [Fact]
@@ -186,11 +186,11 @@ namespace WellMain.Tests
         [Fact]
         public void LoginWithTheLocalAccountOpensTheMainWindowWithTheLocalDashboard()
         {
-            LocalDb.Exec("insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values('" + Code + "','" + Name + "','" + Hash(Pwd) + "','U',2,'1982-03-04')");
+            LocalDb.Exec("insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values(@p0,@p1,@p2,'U',2,'1982-03-04')", Code, Name, Hash(Pwd));
             LocalDb.Exec("insert into well_care_result(user_code,user_times,isdiab,iscardiopathy,islungcancer,diab_yourrisk,diab_youidealrisk,cardiopathy_yourisk,cardiopathy_youidealrisk,lung_yourisk,lung_youidealrisk,input_time)"
-                + " values('" + Code + "',1,'1','1','1','0.72','45','30','0.2','50','10','2026-01-02 10:00:00')");
-            LocalDb.Exec("insert into well_bmi_record(user_code,bmi,input_time) values('" + Code + "',26.1,'2026-01-03 10:00:00')");
-            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('" + Code + "',165,85,'2026-01-04 10:00:00')");
+                + " values(@p0,1,'1','1','1','0.72','45','30','0.2','50','10','2026-01-02 10:00:00')", Code);
+            LocalDb.Exec("insert into well_bmi_record(user_code,bmi,input_time) values(@p0,26.1,'2026-01-03 10:00:00')", Code);
+            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values(@p0,165,85,'2026-01-04 10:00:00')", Code);
             LocalDb.Exec("insert into Well_Placard(Well_Title,Send_Time,Well_Read) values('旧公告','2026-01-01','black'),('新公告','2026-02-01','red')");
             string[] seen = null;
             Login(login =>

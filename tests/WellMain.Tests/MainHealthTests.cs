@@ -44,9 +44,9 @@ namespace WellMain.Tests
 
         public static void Questionnaire(int times, int flag)
         {
-            LocalDb.Exec("insert into well_care_data(user_code,user_times,input_time,flag,sbp,dbp,body_height) values('100001'," + times + ",'2026-01-0" + times + " 10:00:00'," + flag + ",131,85,170)");
-            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f) values('100001'," + times + ",0,'d')");
-            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq) values('100001'," + times + ",3)");
+            LocalDb.Exec("insert into well_care_data(user_code,user_times,input_time,flag,sbp,dbp,body_height) values('100001',@p0,@p1,@p2,131,85,170)", times, "2026-01-0" + times + " 10:00:00", flag);
+            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f) values('100001',@p0,0,'d')", times);
+            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq) values('100001',@p0,3)", times);
         }
     }
 
@@ -285,8 +285,8 @@ namespace WellMain.Tests
         {
             LocalDb.Exec("insert into well_care_data(user_code,user_times,input_time,flag,disease_his,disease_his_time,disease_f,disease_m,disease_bs,disease_sd,disease_gp,relative_question,smoking_status,daily_amount,smoke_start_age,drinking_status,sleep_status,body_height,body_weight,waist_line,sbp,dbp,fasting_bg,cholesterol,triglycerin,hdlc,ldlc)"
                 + " values('100001'," + times + ",'2026-01-02 10:00:00',2,'0010000000000','2015&','000000','000000','000000','000000','000000','1&0&0&',1,'20',25,0,1,172,86,96,150,95,7,6,2,1,3)");
-            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f,cr_n,cr_q,cw_f,egg_f,ffru_f) values('100001'," + times + ",0,'d',2,100,'w','d','d')");
-            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq,m_act_tim_length,l_activity_freq,l_act_tim_length) values('100001'," + times + ",1,30,3,30)");
+            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f,cr_n,cr_q,cw_f,egg_f,ffru_f) values('100001',@p0,0,'d',2,100,'w','d','d')", times);
+            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq,m_act_tim_length,l_activity_freq,l_act_tim_length) values('100001',@p0,1,30,3,30)", times);
         }
 
         // An evaluated questionnaire (visit 1), which the reports need.
@@ -398,7 +398,7 @@ namespace WellMain.Tests
             Evaluated();
             LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag) values('100001',1,1),('100001',2,1)");
             for (int times = 1; times <= 2; times++)
-                LocalDb.Exec("insert into well_care_nur_result values('100001'," + times + ",200,350,150,100,20,50,40,100,30,8,0,10,60,70,300,2000,27.456,14,58.5,40,'2026-0" + times + "-02',1500)");
+                LocalDb.Exec("insert into well_care_nur_result values('100001',@p0,200,350,150,100,20,50,40,100,30,8,0,10,60,70,300,2000,27.456,14,58.5,40,@p1,1500)", times, "2026-0" + times + "-02");
             WellReport.FrmReport report = Report(3, "datanurrition", 1, "simpleButton13");
             Assert.Equal("food|2", report.strtemp + "|" + report.Servertime);
         }

@@ -133,8 +133,8 @@ namespace WellMain.Tests
 
         private static string Letter(string from, string to, string title, string time, int draft = 0)
         {
-            Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time,Is_Read,Is_Reply,Is_Draft) values('"
-                + from + "','" + to + "','" + title + "','" + title + "的内容','" + time + "',0,0," + draft + ")");
+            Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time,Is_Read,Is_Reply,Is_Draft) values(@p0,@p1,@p2,@p3,@p4,0,0,@p5)",
+                from, to, title, title + "的内容", time, draft);
             return Server.Scalar("select max(U_Letters_Id) from Uw_User_Letters");
         }
 
@@ -208,12 +208,12 @@ namespace WellMain.Tests
                 Assert.Equal(3, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
                 Assert.Equal(new object[] { "化验结果", "复诊提醒" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FTitle"].Value));
                 Assert.Contains("化验结果的内容", Ui.Find(f, "richTextBox1").Text);
-                Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=" + newer));
-                Assert.Equal("0", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=" + older));
+                Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=@p0", newer));
+                Assert.Equal("0", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=@p0", older));
                 MainWin.Cell(grid, "OnCellClick", 1, 1);
                 Assert.Equal("已读", grid.Rows[1].Cells["flag_re"].Value);
                 Assert.Contains("复诊提醒的内容", Ui.Find(f, "richTextBox1").Text);
-                Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=" + older));
+                Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=@p0", older));
                 Ui.Click(f, "button1");
                 Assert.Equal(new object[] { "咳嗽咨询", "化验结果", "复诊提醒" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FTitle"].Value));
                 Ui.Click(f, "button3");
@@ -266,15 +266,15 @@ namespace WellMain.Tests
                 MainWin.Menu(f, 7);
                 Ui.Answer = "Cancel";
                 Ui.Click(f, "btnDeleteNote");
-                Assert.Equal("0", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + id));
+                Assert.Equal("0", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=@p0", id));
                 Ui.Answer = "OK";
                 Ui.Click(f, "btnDeleteNote");
-                Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + id));
+                Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=@p0", id));
                 Assert.Equal("保留通知", Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
                 // A deletion in another folder shows that folder again.
                 Ui.Click(f, "button3");
                 Ui.Click(f, "btnDeleteNote");
-                Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=" + draft));
+                Assert.Equal("1", Server.Scalar("select Is_Del from Uw_User_Letters where U_Letters_Id=@p0", draft));
                 Assert.Equal("短消息管理(草稿箱)", Ui.Find<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);
                 Assert.Equal(0, Ui.Find<DataGridView>(f, "dataGridViewnote").Rows.Count);
             });
@@ -614,7 +614,7 @@ namespace WellMain.Tests
         public void MyBookmarksOpenDeleteSelectAllAndBulkDelete()
         {
             foreach (string t in new[] { "甲", "乙", "丙" })
-                LocalDb.Exec("insert into well_rss(user_code,infor_title,infor_data,infor_from,infor_link) values('100090','" + t + "','2010-03-01','健康报','http://127.0.0.1:8080/news/" + t + ".html')");
+                LocalDb.Exec("insert into well_rss(user_code,infor_title,infor_data,infor_from,infor_link) values('100090',@p0,'2010-03-01','健康报',@p1)", t, "http://127.0.0.1:8080/news/" + t + ".html");
             MainWin.Opener("iexplore.exe");
             MainWin.Open(f =>
             {

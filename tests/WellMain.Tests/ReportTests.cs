@@ -38,13 +38,13 @@ namespace WellMain.Tests
             LocalDb.Exec("insert into well_care_result(user_code,user_times,isdiab,iscardiopathy,islungcancer,diab_yourrisk,diab_youidealrisk,diab_youaveragerisk,"
                 + "cardiopathy_yourisk,cardiopathy_youidealrisk,cardiopathy_youaveragerisk,lung_yourisk,lung_youidealrisk,lung_youaveragerisk,factage,appraiseage,idealage,longage,"
                 + "grade,bmi,act_level,smoking_status,flesh,grain,vegetable,fruit,mentality,sleep,fasting_bg,triglycerin,hdlc,sbp,hbp,smoke_index,diab_family_his,age_risk,bmi_risk,input_time,ischarge) "
-                + "values('100001'," + times + ",'1','1','1','12.5','6','1.2','8','4','0.95','0.5','0.3','0.6',55,52,48,4," + grade + ",'" + bmi + "','不足','吸烟',100,300,250,100,'适量','不足','5.6','1.5','1.2',130,85,'200','"
-                + family + "',3,2,'" + day + " 10:00:00','111')");
+                + "values('100001',@p0,'1','1','1','12.5','6','1.2','8','4','0.95','0.5','0.3','0.6',55,52,48,4,@p1,@p2,'不足','吸烟',100,300,250,100,'适量','不足','5.6','1.5','1.2',130,85,'200',@p3,3,2,@p4,'111')",
+                times, grade, bmi, family, day + " 10:00:00");
         }
 
         private static void Bmi(double weight, double waist, double bmi, string day, int gender = 1)
         {
-            LocalDb.Exec("insert into well_bmi_record(user_code,body_weight,body_height,waist_line,bmi,gender,input_time) values('100001'," + weight + ",175," + waist + "," + bmi + "," + gender + ",'" + day + " 09:00:00')");
+            LocalDb.Exec("insert into well_bmi_record(user_code,body_weight,body_height,waist_line,bmi,gender,input_time) values('100001',@p0,175,@p1,@p2,@p3,@p4)", weight, waist, bmi, gender, day + " 09:00:00");
         }
 
         [Fact]
@@ -130,7 +130,7 @@ namespace WellMain.Tests
         [InlineData(100, "24", 3, 2)]
         public void LifestyleGradeAndBmiBands(int grade, string bmi, int gradeStatus, int bmiStatus)
         {
-            LocalDb.Exec("update well_care_result set grade=" + grade + ",bmi='" + bmi + "' where user_times=2");
+            LocalDb.Exec("update well_care_result set grade=@p0,bmi=@p1 where user_times=2", grade, bmi);
             DataRow life = Show(new FrmReport { strtemp = "diab", Diab_time = 2 }, "checkBox_Life")["SelmenexReport_Care_Result_Life_Data"].Rows[0];
             for (int i = 1; i <= 3; i++)
             {
@@ -147,7 +147,7 @@ namespace WellMain.Tests
         [InlineData(120, 110, 5)]
         public void BloodPressureGrade(int sbp, int dbp, int grade)
         {
-            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001'," + sbp + "," + dbp + ",'2026-03-03')");
+            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001',@p0,@p1,'2026-03-03')", sbp, dbp);
             DataRow row = Show(new FrmReport { strtemp = "hbp", hbpno = "3" }, null)["ReportDS_DT_Hbp"].Rows[0];
             for (int i = 1; i <= 5; i++) Assert.Equal(i == grade ? "☆" : "", row["hbp" + i]);
         }

@@ -54,9 +54,12 @@ namespace WellMain.Tests
             doc.Save(list);
         }
 
-        public static string Scalar(string sql)
+        // Runs T-SQL on the server; the values are bound to @p0, @p1, ... in order.
+        public static string Scalar(string sql, params object[] values)
         {
-            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.Connection, System.Data.CommandType.Text, sql));
+            System.Data.SqlClient.SqlParameter[] ps = new System.Data.SqlClient.SqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++) ps[i] = new System.Data.SqlClient.SqlParameter("@p" + i, values[i]);
+            return Convert.ToString(SqlHelper.ExecuteScalar(SqlHelper.Connection, System.Data.CommandType.Text, sql, ps));
         }
 
         public void Dispose()

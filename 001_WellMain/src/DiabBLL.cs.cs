@@ -453,19 +453,19 @@ namespace WellMain
                     break;
             }
             //饮食结构部分填写
-            switchfun(dtinnur.Rows[0]["cr_f"].ToString(), dt.Rows[0]["A1"], dt.Rows[0]["B1"], dt.Rows[0]["C1"], dtinnur.Rows[0]["cr_n"], dtinnur.Rows[0]["cr_q"]);
-            switchfun(dtinnur.Rows[0]["cw_f"].ToString(), dt.Rows[0]["A2"], dt.Rows[0]["B2"], dt.Rows[0]["C2"], dtinnur.Rows[0]["cw_n"], dtinnur.Rows[0]["cw_q"]);
-            switchfun(dtinnur.Rows[0]["coc_f"].ToString(), dt.Rows[0]["A3"], dt.Rows[0]["B3"], dt.Rows[0]["C3"], dtinnur.Rows[0]["coc_n"], dtinnur.Rows[0]["coc_q"]);
-            switchfun(dtinnur.Rows[0]["mc_f"].ToString(), dt.Rows[0]["A5"], dt.Rows[0]["B5"], dt.Rows[0]["C5"], dtinnur.Rows[0]["mc_n"], dtinnur.Rows[0]["mc_q"]);
-            switchfun(dtinnur.Rows[0]["fish_f"].ToString(), dt.Rows[0]["A7"], dt.Rows[0]["B7"], dt.Rows[0]["C7"], dtinnur.Rows[0]["fish_n"], dtinnur.Rows[0]["fish_q"]);
-            switchfun(dtinnur.Rows[0]["egg_f"].ToString(), dt.Rows[0]["A8"], dt.Rows[0]["B8"], dt.Rows[0]["C8"], dtinnur.Rows[0]["egg_n"], dtinnur.Rows[0]["egg_q"]);
-            switchfun(dtinnur.Rows[0]["fm_f"].ToString(), dt.Rows[0]["A9"], dt.Rows[0]["B9"], dt.Rows[0]["C9"], dtinnur.Rows[0]["fm_n"], dtinnur.Rows[0]["fm_q"]);
-            switchfun(dtinnur.Rows[0]["mp_f"].ToString(), dt.Rows[0]["A10"], dt.Rows[0]["B10"], dt.Rows[0]["C10"], dtinnur.Rows[0]["mp_n"], dtinnur.Rows[0]["mp_q"]);
-            switchfun(dtinnur.Rows[0]["d_bean_f"].ToString(), dt.Rows[0]["A11"], dt.Rows[0]["B11"], dt.Rows[0]["C11"], dtinnur.Rows[0]["d_bean_n"], dtinnur.Rows[0]["d_bean_q"]);
-            switchfun(dtinnur.Rows[0]["p_bean_f"].ToString(), dt.Rows[0]["A12"], dt.Rows[0]["B12"], dt.Rows[0]["C12"], dtinnur.Rows[0]["p_bean_n"], dtinnur.Rows[0]["p_bean_q"]);
-            switchfun(dtinnur.Rows[0]["fveg01_f"].ToString(), dt.Rows[0]["A13"], dt.Rows[0]["B13"], dt.Rows[0]["C13"], dtinnur.Rows[0]["fveg01_n"], dtinnur.Rows[0]["fveg01_q"]);
-            switchfun(dtinnur.Rows[0]["fveg02_f"].ToString(), dt.Rows[0]["A14"], dt.Rows[0]["B14"], dt.Rows[0]["C14"], dtinnur.Rows[0]["fveg02_n"], dtinnur.Rows[0]["fveg02_q"]);
-            switchfun(dtinnur.Rows[0]["ffru_f"].ToString(), dt.Rows[0]["A15"], dt.Rows[0]["B15"], dt.Rows[0]["C15"], dtinnur.Rows[0]["ffru_n"], dtinnur.Rows[0]["ffru_q"]);
+            switchfun(dtinnur.Rows[0]["cr_f"].ToString(), dt.Rows[0], "A1", "B1", "C1", dtinnur.Rows[0]["cr_n"], dtinnur.Rows[0]["cr_q"]);
+            switchfun(dtinnur.Rows[0]["cw_f"].ToString(), dt.Rows[0], "A2", "B2", "C2", dtinnur.Rows[0]["cw_n"], dtinnur.Rows[0]["cw_q"]);
+            switchfun(dtinnur.Rows[0]["coc_f"].ToString(), dt.Rows[0], "A3", "B3", "C3", dtinnur.Rows[0]["coc_n"], dtinnur.Rows[0]["coc_q"]);
+            switchfun(dtinnur.Rows[0]["mc_f"].ToString(), dt.Rows[0], "A5", "B5", "C5", dtinnur.Rows[0]["mc_n"], dtinnur.Rows[0]["mc_q"]);
+            switchfun(dtinnur.Rows[0]["fish_f"].ToString(), dt.Rows[0], "A7", "B7", "C7", dtinnur.Rows[0]["fish_n"], dtinnur.Rows[0]["fish_q"]);
+            switchfun(dtinnur.Rows[0]["egg_f"].ToString(), dt.Rows[0], "A8", "B8", "C8", dtinnur.Rows[0]["egg_n"], dtinnur.Rows[0]["egg_q"]);
+            switchfun(dtinnur.Rows[0]["fm_f"].ToString(), dt.Rows[0], "A9", "B9", "C9", dtinnur.Rows[0]["fm_n"], dtinnur.Rows[0]["fm_q"]);
+            switchfun(dtinnur.Rows[0]["mp_f"].ToString(), dt.Rows[0], "A10", "B10", "C10", dtinnur.Rows[0]["mp_n"], dtinnur.Rows[0]["mp_q"]);
+            switchfun(dtinnur.Rows[0]["d_bean_f"].ToString(), dt.Rows[0], "A11", "B11", "C11", dtinnur.Rows[0]["d_bean_n"], dtinnur.Rows[0]["d_bean_q"]);
+            switchfun(dtinnur.Rows[0]["p_bean_f"].ToString(), dt.Rows[0], "A12", "B12", "C12", dtinnur.Rows[0]["p_bean_n"], dtinnur.Rows[0]["p_bean_q"]);
+            switchfun(dtinnur.Rows[0]["fveg01_f"].ToString(), dt.Rows[0], "A13", "B13", "C13", dtinnur.Rows[0]["fveg01_n"], dtinnur.Rows[0]["fveg01_q"]);
+            switchfun(dtinnur.Rows[0]["fveg02_f"].ToString(), dt.Rows[0], "A14", "B14", "C14", dtinnur.Rows[0]["fveg02_n"], dtinnur.Rows[0]["fveg02_q"]);
+            switchfun(dtinnur.Rows[0]["ffru_f"].ToString(), dt.Rows[0], "A15", "B15", "C15", dtinnur.Rows[0]["ffru_n"], dtinnur.Rows[0]["ffru_q"]);
             //活动状况部分填写
             dt.Rows[0]["HEAVY"] = dtinsport.Rows[0]["h_activity_freq"].ToString();
             dt.Rows[0]["TIME1"] = dtinsport.Rows[0]["h_act_tim_length"].ToString();
@@ -540,20 +540,20 @@ namespace WellMain
         }
 
 
-        public void switchfun(string dw, object dsque, object wsque, object sum, object que, object sum2)
+        public void switchfun(string dw, DataRow row, string dsque, string wsque, string sum, object que, object sum2)
         {
             switch (dw)
             {
                 case "d":
-                    dsque = que;
-                    sum = sum2;
+                    row[dsque] = que;
+                    row[sum] = sum2;
                     break;
                 case "w":
-                    wsque = que;
-                    sum = sum2;
+                    row[wsque] = que;
+                    row[sum] = sum2;
                     break;
                 default:
-                    dsque = wsque = 0;
+                    row[dsque] = row[wsque] = 0;
                     break;
             }
         }
@@ -844,7 +844,7 @@ namespace WellMain
                 int returnstr = 0;
                 // The lifestyle scores and ages go into the existing result row. Nothing is
                 // inserted here.
-                string strsql = "update well_care_result set mentality=@mentality,sleep=@sleep,grade=@grade,factage=@factage,appraiseage=@appraiseage,idealage=@idealage,longage=@longage,alcohol_intake=@alcohol_intake,flesh_status=@flesh_status,corn=@corn,greenstuff=@greenstuff,costermonger=@costermonger,bmi_mark=@bmi_mark,act_lung_mark=@act_lung_mark,smoke_mark=@smoke_mark,alcohol_intake_mark=@alcohol_intake_mark,flesh_status_mark=@flesh_status_mark,corn_mark=@corn_mark,greenstuff_mark=@greenstuff_mark,costermonger_mark=@costermonger_mark,mentality_mark=@mentality_mark,sleep_mark=@sleep_mark where user_code=@user_code and user_times=@user_times;";
+                string strsql = "update well_care_result set mentality=@mentality,sleep=@sleep,grade=@grade,factage=@factage,appraiseage=@appraiseage,idealage=@idealage,longage=@longage,alcohol_intake=@alcohol_intake,flesh=@flesh_status,grain=@corn,vegetable=@greenstuff,fruit=@costermonger,bmi_mark=@bmi_mark,act_lung_mark=@act_lung_mark,smoke_mark=@smoke_mark,alcohol_intake_mark=@alcohol_intake_mark,flesh_status_mark=@flesh_status_mark,corn_mark=@corn_mark,greenstuff_mark=@greenstuff_mark,costermonger_mark=@costermonger_mark,mentality_mark=@mentality_mark,sleep_mark=@sleep_mark where user_code=@user_code and user_times=@user_times;";
                 parameter = new OleDbParameter[]
             {
                 new OleDbParameter("@mentality",ds.Tables["MENTALITY"].Rows[0]["CIRCS"].ToString()),

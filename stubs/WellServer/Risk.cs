@@ -14,6 +14,8 @@ namespace WellServer
     {
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         static readonly string[] Circs = { "良好", "一般", "较差" }, Marks = { "10", "6", "3" };
+        // The lifestyle texts by level (good, middle, poor) in the words the report reads (FrmReport.BindLife).
+        static readonly string[] Mind = { "良好", "适量", "差" }, Sleep = { "充足", "适量", "不足" }, Act = { "充分", "适量", "不足" };
 
         public static string Store(Db db, string xml)
         {
@@ -61,11 +63,14 @@ namespace WellServer
             int age = day.Year - birth.Year - (day.DayOfYear < birth.DayOfYear ? 1 : 0);
             double h = num("HEIGHT") / 100, bmi = h > 0 ? Math.Round(num("WEIGHT") / h / h, 1) : 0;
             double sbp = num("SBP"), dbp = num("DBP"), glu = num("GLU"), tg = num("TLC"), hdl = num("HDL"), tc = num("TC");
-            double act = (yes("HEAVY") ? num("TIME1") : 0) + (yes("MEDIUM") ? num("TIME2") : 0) + (yes("WALK") ? num("TIME3") : 0);
+            // Minutes a day: days a week times minutes, for heavy, medium and light activity.
+            double act = (num("HEAVY") * num("TIME1") + num("MEDIUM") * num("TIME2") + num("WALK") * num("TIME3")) / 7;
             string smoke = q.ContainsKey("SMOKE") ? q["SMOKE"] : "1";
             double years = num("SAGE") > 0 && num("SAGE") < age ? age - num("SAGE") : 10;
             double smokeIndex = smoke == "2" || smoke == "3" ? num("NUM") * years : 0;
-            double veg = num("C13") + num("C14"), fruit = num("C15"), meat = num("C5"), grain = num("C1") + num("C2") + num("C3");
+            // Grams a day of a food: times a day (A) or a week (B), each of C liang (50 g).
+            Func<int, double> food = i => Math.Round((num("A" + i) + num("B" + i) / 7) * num("C" + i) * 50);
+            double veg = food(13) + food(14), fruit = food(15), meat = food(5), grain = food(1) + food(2) + food(3);
             double drink = num("NUM1") + num("NUM2") + num("NUM3") + num("NUM4");
             double neg = num("SAD") + num("LONELY") + num("SUPPRE") + num("NERVOUS"), pos = num("HAPPY") + num("HOPE");
 
@@ -83,7 +88,7 @@ namespace WellServer
             double sleep = num("SLEEPTIME");
             int lSleep = sleep >= 7 && sleep <= 9 ? 1 : sleep >= 6 ? 2 : 3;
             int lDrink = q.ContainsKey("DRINK") && q["DRINK"] != "1" ? (drink >= 4 ? 3 : 2) : 1;
-            int lMeat = meat <= 75 ? 1 : meat <= 150 ? 2 : 3, lGrain = grain >= 250 && grain <= 400 ? 1 : grain >= 150 && grain <= 500 ? 2 : 3;
+            int lMeat = meat >= 50 && meat <= 75 ? 1 : meat >= 25 && meat <= 150 ? 2 : 3, lGrain = grain >= 250 && grain <= 400 ? 1 : grain >= 150 && grain <= 500 ? 2 : 3;
 
             var sb = new StringBuilder("<DATA>");
             var yours = new StringBuilder();
@@ -122,25 +127,26 @@ namespace WellServer
             Item(sb, "C4", "VALUE", F(num("WAIST")));
             Item(sb, "C10", "VALUE", F(num("LDL")));
             // BMI and SMOKE: diabetes, cardiopathy, lifestyle (MARK) rows; ACT_LUNG: diabetes, lifestyle (MARK) rows.
-            string[] smokeText = { "不吸烟", "吸烟", "已戒烟" };
+            string[] smokeText = { "不吸烟", "吸烟", "戒烟" };
             string smokeValue = smokeText[smoke == "2" ? 1 : smoke == "3" ? 2 : 0];
             for (int i = 0; i < 2; i++)
             {
                 Item(sb, "BMI", "VALUE", F(bmi), "RISK", lBmi);
                 Item(sb, "SMOKE", "VALUE", smokeValue, "RISK", lSmoke);
             }
-            Item(sb, "ACT_LUNG", "VALUE", F(act), "RISK", lAct);
+            Item(sb, "ACT_LUNG", "VALUE", Act[lAct - 1], "RISK", lAct);
             Item(sb, "BMI", "VALUE", F(bmi), "MARK", Marks[lBmi - 1]);
             Item(sb, "SMOKE", "VALUE", smokeValue, "MARK", Marks[lSmoke - 1]);
-            Item(sb, "ACT_LUNG", "VALUE", F(act), "MARK", Marks[lAct - 1]);
+            Item(sb, "ACT_LUNG", "VALUE", Act[lAct - 1], "MARK", Marks[lAct - 1]);
 
-            Life(sb, "MENTALITY", lMind, true);
-            Life(sb, "SLEEP", lSleep, true);
-            Life(sb, "ALCOHOL_INTAKE", lDrink, true);
-            Life(sb, "FLESH", lMeat, true);
-            Life(sb, "CORN", lGrain, true);
-            Life(sb, "GREENSTUFF", lVeg, false);
-            Life(sb, "COSTERMONGER", lFruit, false);
+            // CIRCS: the state in words, or for the foods the grams a day.
+            Life(sb, "MENTALITY", Mind[lMind - 1], lMind, true);
+            Life(sb, "SLEEP", Sleep[lSleep - 1], lSleep, true);
+            Life(sb, "ALCOHOL_INTAKE", Circs[lDrink - 1], lDrink, true);
+            Life(sb, "FLESH", F(meat), lMeat, true);
+            Life(sb, "CORN", F(grain), lGrain, true);
+            Life(sb, "GREENSTUFF", F(veg), lVeg, false);
+            Life(sb, "COSTERMONGER", F(fruit), lFruit, false);
             int penalty = lMind + lSleep + lDrink + lMeat + lGrain + lVeg + lFruit + lBmi + lSmoke + lAct - 10;
             int grade = Math.Max(0, 100 - 5 * penalty);
             Item(sb, "GRADE", "CIRCS", grade, "AIM", grade >= 80 ? 1 : grade >= 60 ? 2 : 3);
@@ -185,12 +191,12 @@ namespace WellServer
             }
         }
 
-        static void Life(StringBuilder sb, string name, int level, bool aim)
+        static void Life(StringBuilder sb, string name, string circs, int level, bool aim)
         {
             if (aim)
-                Item(sb, name, "CIRCS", Circs[level - 1], "MARK", Marks[level - 1], "AIM", level);
+                Item(sb, name, "CIRCS", circs, "MARK", Marks[level - 1], "AIM", level);
             else
-                Item(sb, name, "CIRCS", Circs[level - 1], "MARK", Marks[level - 1]);
+                Item(sb, name, "CIRCS", circs, "MARK", Marks[level - 1]);
         }
 
         static void Item(StringBuilder sb, string name, params object[] kv)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WellHelper;
@@ -280,13 +281,15 @@ namespace WellMain.Tests
             LocalDb.Fresh();
         }
 
-        // A submitted questionnaire (visit times) with its food and sport answers, as ServerJobTests sends it.
+        // A submitted questionnaire (visit times) with its food and sport answers: a day 300 g grain (2 times 3 liang),
+        // 100 g meat, 200 g vegetables, 100 g fruit (a week 7 times 2 liang); medium activity 5 days a week, 60 minutes;
+        // 8 hours' sleep; cheerful.
         private static void Submitted(int times)
         {
-            LocalDb.Exec("insert into well_care_data(user_code,user_times,input_time,flag,disease_his,disease_his_time,disease_f,disease_m,disease_bs,disease_sd,disease_gp,relative_question,smoking_status,daily_amount,smoke_start_age,drinking_status,sleep_status,body_height,body_weight,waist_line,sbp,dbp,fasting_bg,cholesterol,triglycerin,hdlc,ldlc)"
-                + " values('100001'," + times + ",'2026-01-02 10:00:00',2,'0010000000000','2015&','000000','000000','000000','000000','000000','1&0&0&',1,'20',25,0,1,172,86,96,150,95,7,6,2,1,3)");
-            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f,cr_n,cr_q,cw_f,egg_f,ffru_f) values('100001',@p0,0,'d',2,100,'w','d','d')", times);
-            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq,m_act_tim_length,l_activity_freq,l_act_tim_length) values('100001',@p0,1,30,3,30)", times);
+            LocalDb.Exec("insert into well_care_data(user_code,user_times,input_time,flag,disease_his,disease_his_time,disease_f,disease_m,disease_bs,disease_sd,disease_gp,relative_question,smoking_status,daily_amount,smoke_start_age,drinking_status,sleep_status,sleep_time,spirit01,spirit02,body_height,body_weight,waist_line,sbp,dbp,fasting_bg,cholesterol,triglycerin,hdlc,ldlc)"
+                + " values('100001',@p0,'2026-01-02 10:00:00',2,'0010000000000','2015&','000000','000000','000000','000000','000000','1&0&0&',1,'20',25,0,1,8,4,4,172,86,96,150,95,7,6,2,1,3)", times);
+            LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag,cr_f,cr_n,cr_q,cw_f,mc_f,mc_n,mc_q,fveg01_f,fveg01_n,fveg01_q,ffru_f,ffru_n,ffru_q) values('100001',@p0,0,'d',2,3,'n','d',1,2,'d',2,2,'w',7,2)", times);
+            LocalDb.Exec("insert into well_care_sport(user_code,user_times,m_activity_freq,m_act_tim_length) values('100001',@p0,5,60)", times);
         }
 
         // An evaluated questionnaire (visit 1), which the reports need.
@@ -311,8 +314,8 @@ namespace WellMain.Tests
         }
 
         // Evaluates the first questionnaire from the health tab (answering the network notice with OK); returns the report
-        // opened and the evaluation state shown then.
-        private static WellReport.FrmReport Evaluate(out object state)
+        // opened (after look has run on it) and the evaluation state shown then.
+        private static WellReport.FrmReport Evaluate(out object state, Action<Form> look = null)
         {
             WellReport.FrmReport report = null;
             object shown = null;
@@ -323,7 +326,7 @@ namespace WellMain.Tests
                 Ui.Answer = "OK";
                 Ui.Click(main, "simpleButton4");
                 shown = grid.Rows[0].Cells["pgzt"].Value;
-            }, d => { report = (WellReport.FrmReport)d; d.Close(); });
+            }, d => { report = (WellReport.FrmReport)d; if (look != null) look(d); d.Close(); });
             state = shown;
             return report;
         }
@@ -356,6 +359,19 @@ namespace WellMain.Tests
             Assert.NotEqual("", risk);
             Assert.Equal(risk, Server.Scalar("select diab_yourrisk from well_care_result where user_code='100001' and user_times=31"));
             Assert.Equal("1", Server.Scalar("select flag from well_care_data where user_code='100001' and user_times=31"));
+        }
+
+        [Fact]
+        public void LifestyleReportMarksTheEvaluatedHabits()
+        {
+            Server.Scalar("delete from well_care_result where user_code='100001' and user_times=33");
+            Submitted(33);
+            DataRow life = null;
+            object state;
+            Evaluate(out state, d => { Ui.Click(d, "checkBox_Life"); life = ReportTests.Shown((WellReport.FrmReport)d)["SelmenexReport_Care_Result_Life_Data"].Rows[0]; });
+            Assert.Equal(new[] { "请确保您的网络通畅，才能进行评估！" }, Ui.Messages);
+            string[] stars = { "l_bmi_status2", "l_body_status3", "l_smoke_status3", "l_meat_status2", "l_grain_status3", "l_vege_status1", "l_fruit_status1", "l_ment_status3", "l_sleep_status3" };
+            Assert.Equal(stars, life.Table.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.StartsWith("l_grade") && life[c].ToString() == "☆").Select(c => c.ColumnName));
         }
 
         [Fact]

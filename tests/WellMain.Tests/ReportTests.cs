@@ -62,16 +62,6 @@ namespace WellMain.Tests
         }
 
         [Fact]
-        public void LifestyleMarksEachHabit()
-        {
-            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 }, "checkBox_Life");
-            Assert.True(shown.ContainsKey("SelmenexReport_Care_Result_well_care_liferisk"));
-            DataRow life = shown["SelmenexReport_Care_Result_Life_Data"].Rows[0];
-            foreach (string star in new[] { "l_bmi_status2", "l_body_status1", "l_smoke_status1", "l_meat_status2", "l_vege_status1", "l_fruit_status1", "l_grade_status2" })
-                Assert.Equal("☆", life[star]);
-        }
-
-        [Fact]
         public void WeightShowsTheChosenRecordAndItsTrend()
         {
             Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "weight", bmino = "2" }, null);
@@ -289,7 +279,7 @@ namespace WellMain.Tests
         }
 
         // Each data source the viewer shows, by name.
-        private static Dictionary<string, DataTable> Shown(FrmReport f)
+        internal static Dictionary<string, DataTable> Shown(FrmReport f)
         {
             Dictionary<string, DataTable> shown = new Dictionary<string, DataTable>();
             foreach (TabPage page in ((TabControl)Ui.Find(f, "reportViewer").Controls[0]).TabPages)

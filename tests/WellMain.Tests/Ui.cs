@@ -19,6 +19,7 @@ namespace WellMain.Tests
         // message boxes are closed and their texts kept in Messages; any other dialog is handed to dialog.
         public static void Run(Form f, Action act, Action<Form> dialog = null)
         {
+            ExceptionDispatchInfo error = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -34,11 +35,14 @@ namespace WellMain.Tests
                         foreach (Control c in o.Controls) if (c.Text == Answer) answer = c as Button;
                         if (answer != null) answer.PerformClick(); else o.Close();
                     }
-                    else if (dialog != null) dialog(o);
+                    else if (dialog != null)
+                    {
+                        // A failing handler fails the test, as a failing act does; its dialog and later ones are closed.
+                        try { if (error == null) dialog(o); else o.Close(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); o.Close(); }
+                    }
                     return;
                 }
             };
-            ExceptionDispatchInfo error = null;
             bool shown = false; // Mono raises Shown again when a hidden form is shown again
             f.Shown += delegate
             {

@@ -669,6 +669,7 @@ namespace WellMain
             this.MenuItemjiankangzixun.Name = "MenuItemjiankangzixun";
             this.MenuItemjiankangzixun.Text = "健康咨询";
             this.MenuItemjiankangzixun.Click += new System.EventHandler(this.MenuItemjiankangzixun_Click);
+            this.MenuItemjiankangzixun.Click += new System.EventHandler(this.HospHealSplitButton_ButtonClick);
             this.zixunview.Name = "zixunview";
             this.zixunview.Text = "资讯浏览";
             this.zixunview.Click += new System.EventHandler(this.zixunview_Click);
@@ -1122,6 +1123,7 @@ namespace WellMain
             this.btnrsslink.Size = new System.Drawing.Size(80, 25);
             this.btnrsslink.Text = "资讯中心";
             this.btnrsslink.Click += new System.EventHandler(this.btnrsslink_Click);
+            this.btnrsslink.Click += new System.EventHandler(this.ucMenuItem1_SelfClick9);
             this.link1.AutoSize = true;
             this.link1.Location = new System.Drawing.Point(10, 30);
             this.link1.Name = "link1";
@@ -1355,12 +1357,14 @@ namespace WellMain
             this.linkLabel2.Name = "linkLabel2";
             this.linkLabel2.Text = "医疗资源";
             this.linkLabel2.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.linkLabel2.Click += new System.EventHandler(this.HospHealSplitButton_ButtonClick);
             this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
             this.linkLabel3.AutoSize = true;
             this.linkLabel3.Location = new System.Drawing.Point(90, 304);
             this.linkLabel3.Name = "linkLabel3";
             this.linkLabel3.Text = "健康服务";
             this.linkLabel3.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.linkLabel3.Click += new System.EventHandler(this.simpleButton21_Click);
             this.linkwellweb.AutoSize = true;
             this.linkwellweb.Location = new System.Drawing.Point(170, 304);
             this.linkwellweb.Name = "linkwellweb";

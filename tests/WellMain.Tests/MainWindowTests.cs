@@ -331,6 +331,27 @@ namespace WellMain.Tests
         }
 
         [Fact]
+        public void HomeEntriesOpenThePagesTheyName()
+        {
+            MainWin.Open(f =>
+            {
+                Ui.Click(f, "btnrsslink");
+                Ui.Wait(() => Ui.Find<DataGridView>(f, "dataGridRss").Rows.Count == 8);
+                Assert.True(Ui.Find(f, "pl_rss").Visible);
+                MainWin.Menu(f, 1);
+                Ui.Click(f, "linkLabel2");
+                Assert.True(Ui.Find(f, "pl_hospital").Visible);
+                MainWin.Menu(f, 1);
+                ((ToolStripMenuItem)MainWin.Field(f, "MenuItemjiankangzixun")).PerformClick();
+                Assert.True(Ui.Find(f, "pl_hospital").Visible && !Ui.Find(f, "pl_evaluate_result").Visible);
+                MainWin.Menu(f, 1);
+                Ui.Click(f, "linkLabel3");
+                Assert.True(Ui.Find(f, "Tab_UserInfo").Visible);
+                Assert.Equal(2, Ui.Find<TabControl>(f, "Tab_UserInfo").SelectedIndex);
+            });
+        }
+
+        [Fact]
         public void BookmarkTickedNewsAndMarkThemAfterSorting()
         {
             MainWin.Open(f =>

@@ -74,7 +74,7 @@ insert into well_reg_userinfo(user_code, user_name, user_pwd, user_type, gender,
   ('D00001', 'doctor1', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1965-03-02', null, '0', '0', '0', '0', '0', '王建国', '2009-06-01 09:00:00'),
   ('D00002', 'doctor2', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 2, '1972-11-20', null, '0', '0', '0', '0', '0', '李秀英', '2009-06-01 09:00:00'),
   ('D00003', 'doctor3', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1968-08-08', null, '0', '0', '0', '0', '0', '陈志强', '2009-06-01 09:00:00');
-insert into well_user_step(user_code) values ('100001');
+insert into well_user_step(user_code) values ('100001'), ('D00001'), ('D00002'), ('D00003');
 insert into Well_Doctorinfo(dr_code, dr_name, dr_type, dr_resume, dr_usemoeny, dr_photo, dr_islock, dr_right) values
   ('D00001', '王建国', '主任医师', '心血管内科，从事高血压、冠心病防治二十余年。', '0', '', '1', '1000'),
   ('D00002', '李秀英', '副主任医师', '内分泌科，擅长糖尿病及代谢综合征的健康管理。', '0', '', '1', '1000'),

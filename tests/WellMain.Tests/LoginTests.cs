@@ -41,12 +41,13 @@ namespace WellMain.Tests
             return string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(pwd)).Select(b => b.ToString("X2")));
         }
 
-        // Shows a new FrmLogin and runs act on it; a FrmMain it opens modally goes to main, which returns true once done with it.
-        protected static void Login(Action<FrmLogin> act, Func<FrmMain, bool> main = null)
+        // Shows a new FrmLogin and runs act on it; a FrmMain it opens modally goes to main, which returns true once done with it;
+        // the other dialogs go to dialog.
+        protected static void Login(Action<FrmLogin> act, Func<FrmMain, bool> main = null, Action<Form> dialog = null)
         {
             FrmMain opened = null;
             using (FrmLogin login = new FrmLogin())
-                Ui.Run(login, () => act(login), d => { if (d is FrmMain && main((FrmMain)d)) LogOut(opened = (FrmMain)d); });
+                Ui.Run(login, () => act(login), d => { if (d is FrmMain) { if (main((FrmMain)d)) LogOut(opened = (FrmMain)d); } else if (dialog != null) dialog(d); });
             if (opened != null) opened.Dispose();
         }
 
@@ -94,6 +95,8 @@ namespace WellMain.Tests
         public override void Dispose()
         {
             base.Dispose();
+            Server.Scalar("delete from Uw_User_Letters where FromUser_code=@p0 or ToUser_code=@p0", Code);
+            Server.Scalar("delete from Well_user_dr_messcan where user_code=@p0", Code);
             File.Copy(Path.Combine(Application.StartupPath, "../../../../../stubs/WellServer/update/UpdateList.xml"), Path.Combine(server.UpdateDir, "UpdateList.xml"), true);
         }
 
@@ -155,6 +158,42 @@ namespace WellMain.Tests
             Login(login => remembered = Text(login, "maskedTextBox1"));
             Assert.Equal("当前登录：" + Name + "(" + Code + ")", user);
             Assert.Equal(Code, remembered);
+        }
+
+        [Fact]
+        public void ADoctorLogsInAndRepliesToAUsersLetter()
+        {
+            Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time) values(@p0,@p1,@p2,@p3,@p4)", Code, "D00001", "头晕", "起床时头晕。", "2010-04-09 09:00:00");
+            string fid = Server.Scalar("select max(U_Letters_Id) from Uw_User_Letters");
+            bool started = false, done = false;
+            Exception error = null;
+            Login(login =>
+            {
+                Type(login, "doctor1", "doctor123");
+                Ui.Click(login, "Login_btn1_pictureBox");
+            }, main =>
+            {
+                // Mono raises no Tick while one runs: the reply, whose dialog Ui.Run's timer serves, runs after this tick.
+                if (!started) main.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        MainWin.Menu(main, 7);
+                        Ui.Click(main, "button2");
+                        DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewnote");
+                        MainWin.Cell(grid, "OnCellClick", 1, grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FID"].Value.ToString() == fid).Index);
+                        Ui.Click(main, "btnnotereply");
+                    }
+                    catch (Exception e) { error = e; }
+                    done = true;
+                });
+                started = true;
+                return done;
+            }, d => { d.Controls["txtcontent"].Text = "请测量血压。"; Ui.Press(d, "发送"); });
+            Assert.Null(error);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(Code, Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code=@p0 and Le_Title=@p1", "D00001", "回复：头晕"));
+            Assert.Equal("1", Server.Scalar("select Is_Reply from Uw_User_Letters where U_Letters_Id=@p0", fid));
         }
 
         [Fact]

@@ -215,7 +215,7 @@ namespace WellMain.Tests
                 Assert.Contains("复诊提醒的内容", Ui.Find(f, "richTextBox1").Text);
                 Assert.Equal("1", Server.Scalar("select Is_Read from Uw_User_Letters where U_Letters_Id=@p0", older));
                 Ui.Click(f, "button1");
-                Assert.Equal(new object[] { "咳嗽咨询", "化验结果", "复诊提醒" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FTitle"].Value));
+                Assert.Equal("咳嗽咨询", grid.Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
                 Ui.Click(f, "button3");
                 Assert.Equal("未写完", grid.Rows.Cast<DataGridViewRow>().Single().Cells["FTitle"].Value);
                 Assert.Equal("短消息管理(草稿箱)", Ui.Find<TabControl>(f, "Tab_UserInfo").TabPages["tabPage15"].Text);

@@ -1,10 +1,7 @@
--- Stands in for the server procedure SP_UserNotes2 (ClassDocInfo.dsMyUserNote): the user's letters, sent and received, no drafts.
--- FDoccode/dr_name are the other side ("健康管家" when it is not a doctor); flag_re is the reply state of a sent letter
--- and the read state of a received one.
+-- Stands in for the server procedure SP_UserNotes2 (ClassDocInfo.dsMyUserNote): the user's outbox, the letters sent, no drafts.
+-- FDoccode/dr_name are the addressee ("健康管家" when it is not a doctor); flag_re is the reply state.
 -- params: @usercode
-select l.U_Letters_Id as FID, l.FromUser_code as FUsercode, l.Le_Title as FTitle,
-  case when l.FromUser_code=@usercode then l.ToUser_code else l.FromUser_code end as FDoccode, ifnull(d.dr_name,'健康管家') as dr_name,
-  case when l.FromUser_code=@usercode then (case when l.Is_Reply=1 then '已经回复' else '等待回复' end)
-    else (case when l.Is_Read=1 then '已读' else '未读' end) end as flag_re, l.Send_Time as FTime
-from Uw_User_Letters l left join Well_Doctorinfo d on d.dr_code=(case when l.FromUser_code=@usercode then l.ToUser_code else l.FromUser_code end)
-where (l.FromUser_code=@usercode or l.ToUser_code=@usercode) and l.Is_Draft=0 and l.Is_Del=0 order by l.Send_Time desc;
+select l.U_Letters_Id as FID, l.FromUser_code as FUsercode, l.Le_Title as FTitle, l.ToUser_code as FDoccode,
+  ifnull(d.dr_name,'健康管家') as dr_name, case when l.Is_Reply=1 then '已经回复' else '等待回复' end as flag_re, l.Send_Time as FTime
+from Uw_User_Letters l left join Well_Doctorinfo d on d.dr_code=l.ToUser_code
+where l.FromUser_code=@usercode and l.Is_Draft=0 and l.Is_Del=0 order by l.Send_Time desc;

@@ -67,18 +67,25 @@ namespace WellUpdate
         private void FrmAutoUpdate_Load(object sender, EventArgs e)
         {
             XmlDocument local;
-            foreach (XmlElement file in NewerFiles(out local))
+            try
             {
-                this.lstFiles.Items.Add(file.GetAttribute("Name") + "  " + file.GetAttribute("Ver"));
+                foreach (XmlElement file in NewerFiles(out local))
+                {
+                    this.lstFiles.Items.Add(file.GetAttribute("Name") + "  " + file.GetAttribute("Ver"));
+                }
+                this.lblState.Text = this.lstFiles.Items.Count > 0 ? "发现新版本。" : "已经是最新版本。";
             }
-            this.lblState.Text = this.lstFiles.Items.Count > 0 ? "发现新版本。" : "已经是最新版本。";
+            catch (Exception ex)
+            {
+                this.lblState.Text = "检查升级失败：" + ex.Message;
+            }
             this.btnUpdate.Enabled = this.lstFiles.Items.Count > 0;
         }
 
         /// <summary>
-        /// 下载较新的模块文件到程序目录，并把版本写入本地 UpdateList.xml
+        /// 下载较新的模块文件到程序目录，并把版本写入本地 UpdateList.xml；返回下载的文件数
         /// </summary>
-        public void UpdateFiles()
+        public int UpdateFiles()
         {
             XmlDocument local;
             List<XmlElement> newer = NewerFiles(out local);
@@ -93,15 +100,16 @@ namespace WellUpdate
                 }
             }
             local.Save(LocalList);
+            return newer.Count;
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             try
             {
-                this.UpdateFiles();
+                int count = this.UpdateFiles();
                 this.lstFiles.Items.Clear();
-                this.lblState.Text = "升级完成。";
+                this.lblState.Text = count > 0 ? "升级完成。" : "已经是最新版本。";
                 this.btnUpdate.Enabled = false;
             }
             catch (Exception ex)

@@ -384,6 +384,10 @@ namespace WellMain
                         ((TextBoxControl)cor1).Text = ds.Tables[0].Rows[0][ds.Tables[0].Columns[i].ColumnName].ToString();
                     }
                 }
+                if (post_code.Text == "0")
+                {
+                    post_code.Text = "";
+                }
             }
         }
         //绑定省

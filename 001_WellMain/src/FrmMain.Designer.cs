@@ -561,6 +561,9 @@ namespace WellMain
             this.menuitemfuwupeople.Click += new System.EventHandler(this.menuitemfuwupeople_Click);
             this.menuItem5.Text = "-";
             this.menuItem_login.Text = "注销";
+            // Under Mono hiding the window to the tray ends its ShowDialog and drops its handle, and Close then raises no
+            // closing events (which log out and show the login again): 注销 shows the window first, as 显示主界面 does.
+            this.menuItem_login.Click += new System.EventHandler(this.menuItem_show_Click);
             this.menuItem_login.Click += new System.EventHandler(this.menuItem_zhuxiao_Click);
             this.menuItem1.Text = "官方网站";
             this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);

@@ -79,6 +79,7 @@ namespace WellMain
             // 
             // pbclose
             // 
+            this.pbclose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pbclose.BackColor = System.Drawing.Color.Transparent;
             this.pbclose.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pbclose.BackgroundImage")));
             this.pbclose.Location = new System.Drawing.Point(255, 8);

@@ -13,6 +13,8 @@ namespace WellMain
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An exception in a handler is shown and the program goes on (under Mono it would end the program).
+            Application.ThreadException += delegate (object sender, System.Threading.ThreadExceptionEventArgs e) { WellHelper.ClassMessageBox.MessageInfo(e.Exception.Message); };
             Application.Run(new FrmLogin());
         }
     }

@@ -161,6 +161,26 @@ namespace WellMain.Tests
         }
 
         [Fact]
+        public void LogOutFromTheTrayBringsBackTheLogin()
+        {
+            FrmMain tray = null;
+            bool back = false;
+            MainWin.CloseChoice("001", () => Login(login =>
+            {
+                Type(login, Name, Pwd);
+                Ui.Click(login, "Login_btn1_pictureBox"); // returns once the main window is in the tray
+                ((MenuItem)MainWin.Field(tray, "menuItem_login")).PerformClick();
+                back = login.Visible;
+            }, main =>
+            {
+                if (tray == null) { tray = main; main.Close(); }
+                return false;
+            }));
+            Assert.True(back);
+            Assert.True(tray.IsDisposed);
+        }
+
+        [Fact]
         public void ADoctorLogsInAndRepliesToAUsersLetter()
         {
             Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time) values(@p0,@p1,@p2,@p3,@p4)", Code, "D00001", "头晕", "起床时头晕。", "2010-04-09 09:00:00");

@@ -291,6 +291,8 @@ namespace WellMain.Tests
             {
                 FrmNoteTip tip = Application.OpenForms.OfType<FrmNoteTip>().Single();
                 Assert.Same(tip, FrmNoteTip.myRef);
+                Ui.Wait(() => tip.Height == 100);
+                Assert.True(tip.ClientRectangle.Contains(Ui.Find(tip, "pbclose").Bounds));
                 Ui.Click(tip, "pbclose");
                 Assert.Equal("1", Server.Scalar("select see_flag from Well_user_dr_messcan where user_code='100090'"));
                 Assert.Null(FrmNoteTip.myRef);
@@ -412,6 +414,11 @@ namespace WellMain.Tests
                 Assert.Equal("基本资料修改成功", Ui.Messages.Last());
                 Assert.Equal("wang@example.com|310000|310100|310115|13912345678", Server.Scalar("select email||'|'||province_id||'|'||city_id||'|'||area_id||'|'||mobile from well_reg_userinfo where user_code='100090'"));
                 Assert.Equal("wang@example.com|310115", LocalDb.Scalar("select email||'|'||area_id from well_reg_userinfo where user_code='100090'"));
+                // The empty post code was saved as "0"; it shows empty again, so the untouched profile saves.
+                ((ToolStripMenuItem)MainWin.Field(f, "EditDataStripMenuItem")).PerformClick();
+                Assert.Equal("", Ui.Find(f, "post_code").Text);
+                Ui.Click(f, "btnReg");
+                Assert.Equal("基本资料修改成功", Ui.Messages.Last());
             });
         }
 

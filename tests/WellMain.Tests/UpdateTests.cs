@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using WellUpdate;
 using Xunit;
@@ -47,6 +49,19 @@ namespace WellMain.Tests
                 SetVersion(local, "WellBMI", "2.0.0.0", null);
                 Assert.Equal(1, frm.count1());
             }
+        }
+
+        [Fact]
+        public void TheUpdaterShowsThatTheServerCannotBeReached()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(local);
+            doc.SelectSingleNode("/AutoUpdater/Updater/Url").InnerText = "http://127.0.0.1:1/UpdateList.xml";
+            doc.Save(local);
+            string state = null;
+            using (FrmAutoUpdate frm = new FrmAutoUpdate())
+                Ui.Run(frm, () => state = frm.Controls.OfType<Label>().Single().Text);
+            Assert.StartsWith("检查升级失败：", state);
         }
 
         [Fact]

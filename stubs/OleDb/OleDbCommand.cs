@@ -14,8 +14,6 @@ namespace System.Data.OleDb
 
         public OleDbCommand() { }
 
-        public OleDbCommand(string cmdText) { CommandText = cmdText; }
-
         public OleDbCommand(string cmdText, OleDbConnection connection) { CommandText = cmdText; Connection = connection; }
 
         public override string CommandText { get; set; }
@@ -45,9 +43,7 @@ namespace System.Data.OleDb
             using (SqliteCommand c = Bind()) return c.ExecuteScalar();
         }
 
-        public new OleDbDataReader ExecuteReader(CommandBehavior behavior) => new OleDbDataReader(Bind().ExecuteReader(behavior));
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader(behavior);
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Bind().ExecuteReader(behavior);
 
         // Each run gets its own SQLite command and fresh copies of the parameters, taken in order,
         // so the caller's OleDbParameter objects stay free for the next command.

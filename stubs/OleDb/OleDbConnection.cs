@@ -9,8 +9,6 @@ namespace System.Data.OleDb
     {
         internal SqliteConnection Inner;
 
-        public OleDbConnection() { }
-
         public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
 
         public override string ConnectionString { get; set; }

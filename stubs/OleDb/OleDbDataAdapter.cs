@@ -5,8 +5,6 @@ namespace System.Data.OleDb
 {
     public sealed class OleDbDataAdapter : DbDataAdapter
     {
-        public OleDbDataAdapter() { }
-
         public OleDbDataAdapter(OleDbCommand selectCommand) { SelectCommand = selectCommand; }
 
         public new OleDbCommand SelectCommand { get => (OleDbCommand)base.SelectCommand; set => base.SelectCommand = value; }

@@ -88,7 +88,7 @@ namespace WellMain.Tests
             if (Server.Scalar("select count(*) from well_reg_userinfo where user_code=@p0", Code) == "0")
             {
                 Server.Scalar("insert into well_reg_userinfo(user_code,user_name,user_pwd,user_type,gender,birth_date) values(@p0,@p1,@p2,'U',2,'1982-03-04')", Code, Name, Hash(Pwd));
-                Server.Scalar("insert into well_user_step(user_code,healthlevelstars,silver_star,gold_star,gold_crown,healthstars) values(@p0,300,7,2,1,85)", Code);
+                Server.Scalar("insert into well_user_step(user_code) values(@p0)", Code);
             }
         }
 
@@ -107,19 +107,27 @@ namespace WellMain.Tests
             int icons = 0;
             DateTime end = DateTime.Now.AddSeconds(20);
             bool back = false, splash = true;
-            Login(login =>
+            Server.Scalar("update well_user_step set healthlevelstars=300,silver_star=7,gold_star=2,gold_crown=1,healthstars=85 where user_code=@p0", Code);
+            try
             {
-                Type(login, Name, Pwd);
-                Ui.Click(login, "Login_btn1_pictureBox");
-                back = login.Visible;
-            }, main =>
+                Login(login =>
+                {
+                    Type(login, Name, Pwd);
+                    Ui.Click(login, "Login_btn1_pictureBox");
+                    back = login.Visible;
+                }, main =>
+                {
+                    if (Text(main, "link1") == "01." && DateTime.Now < end) return false;
+                    user = Text(main, "label3"); stars = Text(main, "healtstars"); link = Text(main, "link1"); type = Text(main, "reccount1");
+                    icons = new[] { "crown", "gold", "silver" }.Sum(s => Enumerable.Range(0, 5).Count(i => main.Controls.Find(s + i, true).Length > 0));
+                    splash = Application.OpenForms.OfType<FrmLoginStatus>().Any();
+                    return true;
+                });
+            }
+            finally
             {
-                if (Text(main, "link1") == "01." && DateTime.Now < end) return false;
-                user = Text(main, "label3"); stars = Text(main, "healtstars"); link = Text(main, "link1"); type = Text(main, "reccount1");
-                icons = new[] { "crown", "gold", "silver" }.Sum(s => Enumerable.Range(0, 5).Count(i => main.Controls.Find(s + i, true).Length > 0));
-                splash = Application.OpenForms.OfType<FrmLoginStatus>().Any();
-                return true;
-            });
+                Server.Scalar("update well_user_step set healthlevelstars=0,silver_star=0,gold_star=0,gold_crown=0,healthstars=0 where user_code=@p0", Code);
+            }
             Assert.Equal("当前登录：" + Name + "(" + Code + ")", user);
             Assert.Equal("85", stars);
             Assert.Equal(5, icons); // 1 crown, 2 gold, 7 silver shown as 7 % 5

@@ -300,17 +300,17 @@ namespace WellMain.Tests
                 + " values('100001',1,'1','1','1','12','6','8','4','0.5','0.3','25','2026-01-02 10:00:00')");
         }
 
-        // Opens the tab, chooses the row and presses the report button; returns the report opened.
-        private static WellReport.FrmReport Report(int tab, string grid, int row, string button)
+        // Opens the tab, chooses the row and presses the report button; returns what the report opened shows.
+        private static Dictionary<string, DataTable> Report(int tab, string grid, int row, string button)
         {
-            WellReport.FrmReport report = null;
+            Dictionary<string, DataTable> shown = null;
             HealthMain.Open(main =>
             {
                 HealthMain.Select(HealthMain.Tab(main, tab, grid), row);
                 Ui.Click(main, button);
-            }, d => { report = (WellReport.FrmReport)d; d.Close(); });
+            }, d => { shown = ReportTests.Shown((WellReport.FrmReport)d); d.Close(); });
             Assert.Empty(Ui.Messages);
-            return report;
+            return shown;
         }
 
         // Evaluates the first questionnaire from the health tab (answering the network notice with OK); returns the report
@@ -395,8 +395,11 @@ namespace WellMain.Tests
         {
             Evaluated();
             LocalDb.Exec("insert into well_bmi_record(user_code,body_weight,body_height,waist_line,bmi,gender,input_time) values('100001',80,175,90,26.1,1,'2026-01-02'),('100001',78,175,88,25.5,1,'2026-02-02')");
-            WellReport.FrmReport report = Report(1, "dataGridView1", 1, "simpleButton5");
-            Assert.Equal("weight|2", report.strtemp + "|" + report.bmino);
+            DataRow weight = Report(1, "dataGridView1", 1, "simpleButton5")["ReportDS_DT_Weight"].Rows[0];
+            Assert.Equal("☆", weight["address3"]);
+            Assert.Equal("☆", weight["danger4"]);
+            Assert.Contains("体重指数是25.47", weight["advice"].ToString());
+            Assert.Contains("建议您目前的体重控制在64公斤左右", weight["advice"].ToString());
         }
 
         [Fact]
@@ -404,8 +407,10 @@ namespace WellMain.Tests
         {
             Evaluated();
             LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001',150,95,'2026-01-03'),('100001',135,85,'2026-02-03')");
-            WellReport.FrmReport report = Report(2, "dataGridView2", 0, "simpleButton9");
-            Assert.Equal("hbp|1", report.strtemp + "|" + report.hbpno);
+            Dictionary<string, DataTable> shown = Report(2, "dataGridView2", 0, "simpleButton9");
+            Assert.Equal("☆", shown["ReportDS_DT_Hbp"].Rows[0]["hbp3"]);
+            Assert.Contains("您的血压属于轻度高血压", shown["ReportDS_DT_Hbp"].Rows[0]["advice"].ToString());
+            Assert.Equal("2026-01-03", shown["ReportDS_DT_Hbps"].Rows.Cast<DataRow>().Single()["input_time"]);
         }
 
         [Fact]
@@ -415,8 +420,13 @@ namespace WellMain.Tests
             LocalDb.Exec("insert into well_care_nur(user_code,user_times,nflag) values('100001',1,1),('100001',2,1)");
             for (int times = 1; times <= 2; times++)
                 LocalDb.Exec("insert into well_care_nur_result values('100001',@p0,200,350,150,100,20,50,40,100,30,8,0,10,60,70,300,2000,27.456,14,58.5,40,@p1,1500)", times, "2026-0" + times + "-02");
-            WellReport.FrmReport report = Report(3, "datanurrition", 1, "simpleButton13");
-            Assert.Equal("food|2", report.strtemp + "|" + report.Servertime);
+            Dictionary<string, DataTable> shown = Report(3, "datanurrition", 1, "simpleButton13");
+            Assert.Equal(2, shown["SelmenexReport_Care_Result_well_care_nur_result"].Rows[0]["user_times"]);
+            DataRow control = shown["SelmenexReport_Care_Result_Care_Nur_Control"].Rows[0];
+            foreach (string star in new[] { "grain_star", "fruit_star", "egg_star", "flesh_star", "milk_star", "salt_star", "oil_star", "water_star" })
+                Assert.Equal("☆", control[star]);
+            Assert.Equal(DBNull.Value, control["vegetable_star"]);
+            Assert.Contains("脂肪功能比是27.46%", control["foodadvice"].ToString());
         }
     }
 }

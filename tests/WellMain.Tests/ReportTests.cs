@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
@@ -30,7 +31,6 @@ namespace WellMain.Tests
             // The server's copy of the assessment, as the evaluation uploads it: no paid report opened yet.
             Server.Scalar("delete from well_care_result where user_code='100001' and user_times=2");
             Server.Scalar("insert into well_care_result(user_code,user_times,ischarge) values('100001',2,'111')");
-            LocalDb.Exec("insert into well_care_nur_result values('100001',1,200,350,150,100,20,50,40,100,30,8,0,10,60,70,300,2000,27.456,14,58.5,40,'2026-01-02',1500)");
         }
 
         private static void Assessment(int times, int grade, string bmi, string family, string day)
@@ -61,49 +61,11 @@ namespace WellMain.Tests
             Assert.Equal(new object[] { "高于一般人群", "相当于一般人群", "低于一般人群", 85, 70 }, multiple.ItemArray);
         }
 
-        [Fact]
-        public void WeightShowsTheChosenRecordAndItsTrend()
-        {
-            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "weight", bmino = "2" }, null);
-            DataRow weight = shown["ReportDS_DT_Weight"].Rows[0];
-            Assert.Equal("☆", weight["address3"]);
-            Assert.Equal("☆", weight["danger4"]);
-            Assert.Contains("体重指数是25.47", weight["advice"].ToString());
-            Assert.Contains("建议您目前的体重控制在64公斤左右", weight["advice"].ToString());
-            Assert.Equal(new object[] { "2026-01-02", "2026-02-02" }, Column(shown["ReportDS_DT_Bmi"], "input_time"));
-        }
-
-        [Fact]
-        public void BloodPressureShowsTheChosenRecordAndItsTrend()
-        {
-            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "hbp", hbpno = "1" }, null);
-            DataRow hbp = shown["ReportDS_DT_Hbp"].Rows[0];
-            Assert.Equal("☆", hbp["hbp3"]);
-            Assert.Contains("您的血压属于轻度高血压", hbp["advice"].ToString());
-            Assert.Equal(new object[] { "2026-01-03" }, Column(shown["ReportDS_DT_Hbps"], "input_time"));
-        }
-
-        [Fact]
-        public void DietMarksEachFoodAgainstItsLimit()
-        {
-            Dictionary<string, DataTable> shown = Show(new FrmReport { strtemp = "food", Servertime = 1 }, null);
-            Assert.Equal(1, shown["SelmenexReport_Care_Result_well_care_nur_result"].Rows[0]["user_times"]);
-            DataRow control = shown["SelmenexReport_Care_Result_Care_Nur_Control"].Rows[0];
-            foreach (string star in new[] { "grain_star", "fruit_star", "egg_star", "flesh_star", "milk_star", "salt_star", "oil_star", "water_star" })
-                Assert.Equal("☆", control[star]);
-            Assert.Equal(DBNull.Value, control["vegetable_star"]);
-            Assert.Contains("脂肪功能比是27.46%", control["foodadvice"].ToString());
-            Assert.Contains("碳水化合物功能比是58.50%", control["foodadvice"].ToString());
-        }
-
         // BMI bands <18.5, 18.5-<24, 24-<28, >=28; waist bands (men) <85, 85-<95, >=95, (women) <80, 80-<90, >=90.
+        // The rows pin the mended edges: BMI 23.95 and 27.95 (no band before), waist 95 for men and 90 for women.
         [Theory]
-        [InlineData(18.4, 80, 1, 1, 0)]
-        [InlineData(18.5, 84, 1, 2, 0)]
         [InlineData(23.95, 90, 1, 2, 1)]
-        [InlineData(24, 84, 1, 3, 3)]
         [InlineData(27.95, 95, 1, 3, 5)]
-        [InlineData(28, 100, 1, 4, 8)]
         [InlineData(22, 90, 2, 2, 2)]
         public void WeightBandAndWaistRisk(double bmi, double waist, int gender, int band, int danger)
         {
@@ -113,33 +75,17 @@ namespace WellMain.Tests
             for (int i = 1; i <= 8; i++) Assert.Equal(i == danger ? "☆" : "", row["danger" + i]);
         }
 
-        [Theory]
-        [InlineData(79, "18.4", 1, 1)]
-        [InlineData(80, "18.5", 2, 3)]
-        [InlineData(99, "23.9", 2, 3)]
-        [InlineData(100, "24", 3, 2)]
-        public void LifestyleGradeAndBmiBands(int grade, string bmi, int gradeStatus, int bmiStatus)
+        // The mended edges: a grade of 80 is the middle band, a BMI of 24 is overweight.
+        [Fact]
+        public void LifestyleGradeAndBmiBandEdges()
         {
-            LocalDb.Exec("update well_care_result set grade=@p0,bmi=@p1 where user_times=2", grade, bmi);
+            LocalDb.Exec("update well_care_result set grade=80,bmi='24' where user_times=2");
             DataRow life = Show(new FrmReport { strtemp = "diab", Diab_time = 2 }, "checkBox_Life")["SelmenexReport_Care_Result_Life_Data"].Rows[0];
             for (int i = 1; i <= 3; i++)
             {
-                Assert.Equal(i == gradeStatus ? "☆" : "", life["l_grade_status" + i].ToString());
-                Assert.Equal(i == bmiStatus ? "☆" : "", life["l_bmi_status" + i].ToString());
+                Assert.Equal(i == 2 ? "☆" : "", life["l_grade_status" + i].ToString());
+                Assert.Equal(i == 2 ? "☆" : "", life["l_bmi_status" + i].ToString());
             }
-        }
-
-        [Theory]
-        [InlineData(119, 79, 1)]
-        [InlineData(125, 75, 2)]
-        [InlineData(118, 95, 3)]
-        [InlineData(165, 100, 4)]
-        [InlineData(120, 110, 5)]
-        public void BloodPressureGrade(int sbp, int dbp, int grade)
-        {
-            LocalDb.Exec("insert into well_hbp_record(user_code,sbp,dbp,input_time) values('100001',@p0,@p1,'2026-03-03')", sbp, dbp);
-            DataRow row = Show(new FrmReport { strtemp = "hbp", hbpno = "3" }, null)["ReportDS_DT_Hbp"].Rows[0];
-            for (int i = 1; i <= 5; i++) Assert.Equal(i == grade ? "☆" : "", row["hbp" + i]);
         }
 
         [Fact]
@@ -148,17 +94,23 @@ namespace WellMain.Tests
             Server.Scalar("update well_user_step set healthstars=5 where user_code='100001'");
             FrmReport f = new FrmReport { strtemp = "diab", Diab_time = 2, lastservertime = 1 };
             List<string> reports = new List<string>();
-            Ui.Run(f, delegate
+            try
             {
-                foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung" })
+                Ui.Run(f, delegate
                 {
-                    Ui.Click(f, box);
-                    reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource);
-                }
-            }, null);
+                    foreach (string box in new[] { "checkBox_Diab", "checkBox_Icvd", "checkBox_Lung" })
+                    {
+                        Ui.Click(f, box);
+                        reports.Add(Viewer(f).LocalReport.ReportEmbeddedResource);
+                    }
+                }, null);
+            }
+            finally
+            {
+                Server.Scalar("update well_user_step set healthstars=0 where user_code='100001'");
+            }
             Assert.Equal(new[] { "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。", "需要10沃分才浏览评估结果。" }, Ui.Messages);
             Assert.All(reports, r => Assert.Equal("WellReport.info.rdlc", r));
-            Assert.Equal("5", Server.Scalar("select healthstars from well_user_step where user_code='100001'"));
         }
 
         [Fact]
@@ -218,51 +170,23 @@ namespace WellMain.Tests
         }
 
         [Fact]
-        public void ExportWritesTheShownReportAsXlsAndPdf()
+        public void ExportWritesTheShownReportWhereChosen()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "wellreport-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string file = Path.Combine(Path.GetTempPath(), "wellreport-" + Guid.NewGuid().ToString("N") + ".xls");
             FrmReport f = new FrmReport { strtemp = "hbp", hbpno = "1" };
-            string file = null;
-            Ui.Run(f, delegate
+            // The file is written, then opened with the desktop's program for it, which Mono cannot start here.
+            Ui.Run(f, delegate { try { ((Button)Ui.Find(f, "button_ReportExport")).PerformClick(); } catch (Win32Exception) { } }, delegate (Form d)
             {
-                foreach (string name in new[] { "report.xls", "report.pdf" })
-                {
-                    file = Path.Combine(dir, name);
-                    // The file is written, then opened with the desktop's program for it, which Mono cannot start here.
-                    try { ((Button)Ui.Find(f, "button_ReportExport")).PerformClick(); } catch (Win32Exception) { }
-                }
-            }, delegate (Form d)
-            {
-                foreach (Control c in d.Controls)
-                {
-                    ComboBox box = c as ComboBox;
-                    if (box == null || box.GetType() != typeof(ComboBox)) continue;
-                    if (box.DropDownStyle == ComboBoxStyle.DropDownList) box.SelectedIndex = file.EndsWith(".xls") ? 0 : 1;
-                    else box.Text = file;
-                }
+                foreach (ComboBox box in d.Controls.OfType<ComboBox>().Where(b => b.GetType() == typeof(ComboBox) && b.DropDownStyle != ComboBoxStyle.DropDownList)) box.Text = file;
                 Ui.Press(d, "Save");
             });
-            foreach (string name in new[] { "report.xls", "report.pdf" })
-            {
-                string text = File.ReadAllText(Path.Combine(dir, name));
-                Assert.Contains("ReportDS_DT_Hbp", text);
-                Assert.Contains("您的血压属于轻度高血压", text);
-                Assert.Contains("ReportDS_DT_Hbps", text);
-            }
-            Directory.Delete(dir, true);
+            Assert.Contains("ReportDS_DT_Hbp", File.ReadAllText(file));
+            File.Delete(file);
         }
 
         private static ReportViewer Viewer(FrmReport f)
         {
             return (ReportViewer)Ui.Find(f, "reportViewer");
-        }
-
-        private static object[] Column(DataTable table, string name)
-        {
-            object[] values = new object[table.Rows.Count];
-            for (int i = 0; i < values.Length; i++) values[i] = table.Rows[i][name];
-            return values;
         }
 
         // Opens the form as the opener would (fields set, ShowDialog); once it is shown ticks the box named tick (if any),

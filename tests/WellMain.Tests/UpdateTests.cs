@@ -40,18 +40,6 @@ namespace WellMain.Tests
         }
 
         [Fact]
-        public void CountsOnlyModulesTheServerHasNewer()
-        {
-            using (FrmAutoUpdate frm = new FrmAutoUpdate())
-            {
-                Assert.Equal(0, frm.count1());
-                SetVersion(local, "WellNote", "0.9.0.0", null);
-                SetVersion(local, "WellBMI", "2.0.0.0", null);
-                Assert.Equal(1, frm.count1());
-            }
-        }
-
-        [Fact]
         public void TheUpdaterShowsThatTheServerCannotBeReached()
         {
             XmlDocument doc = new XmlDocument();

@@ -69,11 +69,11 @@ create table well_care_result(user_code nvarchar(20), user_times int, age int, c
 create table well_evaluate(eval_id integer primary key autoincrement, user_code nvarchar(20), data text, input_time datetime);
 
 insert into well_reg_userinfo(user_code, user_name, user_pwd, user_type, gender, birth_date, email, occupation, nation_code,
-  ed_background, marital_status, post_code, name, reg_time) values
-  ('100001', 'testuser', 'CC03E747A6AFBBCBF8BE7668ACFEBEE5', 'U', 1, '1975-06-15', 'testuser@localhost', '0', '0', '0', '0', '0', '张明', '2010-01-05 09:00:00'),
-  ('D00001', 'doctor1', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1965-03-02', null, '0', '0', '0', '0', '0', '王建国', '2009-06-01 09:00:00'),
-  ('D00002', 'doctor2', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 2, '1972-11-20', null, '0', '0', '0', '0', '0', '李秀英', '2009-06-01 09:00:00'),
-  ('D00003', 'doctor3', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1968-08-08', null, '0', '0', '0', '0', '0', '陈志强', '2009-06-01 09:00:00');
+  ed_background, marital_status, post_code, name, reg_time, province_id, city_id, area_id) values
+  ('100001', 'testuser', 'CC03E747A6AFBBCBF8BE7668ACFEBEE5', 'U', 1, '1975-06-15', 'testuser@example.com', '1', '01', '2', '2', '0', '张明', '2010-01-05 09:00:00', '310000', '310100', '310115'),
+  ('D00001', 'doctor1', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1965-03-02', null, '0', '0', '0', '0', '0', '王建国', '2009-06-01 09:00:00', null, null, null),
+  ('D00002', 'doctor2', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 2, '1972-11-20', null, '0', '0', '0', '0', '0', '李秀英', '2009-06-01 09:00:00', null, null, null),
+  ('D00003', 'doctor3', 'B3666D14CA079417BA6C2A99F079B2AC', 'D', 1, '1968-08-08', null, '0', '0', '0', '0', '0', '陈志强', '2009-06-01 09:00:00', null, null, null);
 insert into well_user_step(user_code) values ('100001'), ('D00001'), ('D00002'), ('D00003');
 insert into Well_Doctorinfo(dr_code, dr_name, dr_type, dr_resume, dr_usemoeny, dr_photo, dr_islock, dr_right) values
   ('D00001', '王建国', '主任医师', '心血管内科，从事高血压、冠心病防治二十余年。', '0', '', '1', '1000'),

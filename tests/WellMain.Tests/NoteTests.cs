@@ -1,84 +1,52 @@
-using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using WellHelper;
-using WellNote;
 using Xunit;
 
 namespace WellMain.Tests
 {
-    // What FrmTitle writes, read back through ClassDocInfo's message methods (the server's message procedures).
+    // The message paths that the main window's message tests do not take: a doctor's second reply, a draft.
     [Collection("Server")]
     public class NoteTests
     {
-        private readonly ClassDocInfo docinfo = new ClassDocInfo();
-
-        private static T Send<T>(T frm, string box, string text, string button) where T : Form
+        public NoteTests()
         {
-            frm.Show();
-            frm.Controls[box].Text = text;
-            ((Button)frm.Controls[button]).PerformClick();
-            return frm;
-        }
-
-        private static DataRow Row(DataSet ds, string title)
-        {
-            DataRow[] rows = ds.Tables[0].Select("FTitle='" + title + "'");
-            Assert.Single(rows);
-            return rows[0];
-        }
-
-        private static void SignIn(string code, string type)
-        {
-            UserShare.usercode = UserShare.a_usercode = code;
-            UserShare.usertype = type;
+            Ui.Messages.Clear();
+            LocalDb.Fresh();
         }
 
         [Fact]
-        public void MessageReachesTheDoctorAndTheReplyMarksItReplied()
+        public void ADoctorRepliesToALetterOnce()
         {
-            SignIn("100001", "U");
-            FrmTitle frm = new FrmTitle("D00003", "陈志强", "F");
-            frm.Controls["txttitle"].Text = "夜间咳嗽";
-            Assert.True(Send(frm, "txtcontent", "夜里咳嗽两周了，需要检查吗？", "btnsend").IsSub);
-            DataRow sent = Row(docinfo.dsMyUserNote("100001"), "夜间咳嗽");
-            Assert.Equal("等待回复", sent["flag_re"]);
-            Assert.Equal("陈志强", sent["dr_name"]);
-            DataRow got = Row(docinfo.dsMyUserNoteReceive("D00003"), "夜间咳嗽");
-            Assert.Equal("未读", got["flag_re"]);
-            string fid = got["FID"].ToString();
-            Assert.Equal("夜里咳嗽两周了，需要检查吗？", docinfo.dsMyNoteByFID(fid, "100001").Tables[0].Rows[0]["Le_Content"]);
-
-            SignIn("D00003", "D");
-            Assert.False(new ClassOpearNote().NoteIsSend("100001", "100001", fid, "D"));
-            FrmTitle reply = new FrmTitle("100001", "张明", "R");
-            reply.noteproperty.Title = "夜间咳嗽";
-            reply.noteproperty.Fid = fid;
-            reply.noteproperty.Tousercode = "100001";
-            Assert.True(Send(reply, "txtcontent", "请来门诊拍胸片。", "btnsend").IsSub);
-            Assert.True(new ClassOpearNote().NoteIsSend("100001", "100001", fid, "D"));
-            Assert.Equal("已经回复", Row(docinfo.dsMyUserNote("100001"), "夜间咳嗽")["flag_re"]);
-            Assert.Equal("D00003", Row(docinfo.dsMyUserNoteReceive("100001"), "回复：夜间咳嗽")["FDoccode"]);
+            Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time) values('100001','D00003','夜间咳嗽','夜里咳嗽两周了。','2010-04-10 09:00:00')");
+            string fid = Server.Scalar("select max(U_Letters_Id) from Uw_User_Letters");
+            int replies = 0;
+            MainWin.Open("D00003", "doctor3", f =>
+            {
+                UserShare.usertype = "D";
+                MainWin.Menu(f, 7);
+                Ui.Click(f, "button2");
+                DataGridView grid = Ui.Find<DataGridView>(f, "dataGridViewnote");
+                MainWin.Cell(grid, "OnCellClick", 1, grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FID"].Value.ToString() == fid).Index);
+                Ui.Click(f, "btnnotereply");
+                Ui.Click(f, "btnnotereply");
+            }, d => { replies++; d.Controls["txtcontent"].Text = "请来门诊拍胸片。"; Ui.Press(d, "发送"); });
+            Server.Scalar("delete from Well_user_dr_messcan where user_code='100001'");
+            Assert.Equal(1, replies);
+            Assert.Equal(new[] { "您已经回复了该用户的短消息。" }, Ui.Messages);
         }
 
         [Fact]
-        public void DraftStaysOutOfTheFolders()
+        public void ADraftIsKeptInTheDraftFolder()
         {
-            SignIn("100001", "U");
-            FrmTitle frm = new FrmTitle("D00002", "李秀英", "F");
-            frm.Controls["txttitle"].Text = "饮食建议";
-            Assert.False(Send(frm, "txtcontent", "草稿内容", "btndraft").IsSub);
-            Assert.Equal("D00002", Row(docinfo.dsMyUserNoteDraft("100001"), "饮食建议")["FDoccode"]);
-            Assert.Empty(docinfo.dsMyUserNote("100001").Tables[0].Select("FTitle='饮食建议'"));
-            Assert.Empty(docinfo.dsMyUserNoteReceive("D00002").Tables[0].Select("FTitle='饮食建议'"));
-        }
-
-        [Fact]
-        public void PhoneRequestReachesTheDoctor()
-        {
-            SignIn("100001", "U");
-            Assert.True(Send(new FrmPhoneRefer("D00001", "王建国", "charu"), "txtphone", "13800000000", "btnsend").IsSend);
-            string fid = Row(docinfo.dsMyUserNoteReceive("D00001"), "电话预约")["FID"].ToString();
-            Assert.Contains("13800000000", docinfo.dsMyNoteByFID(fid, "100001").Tables[0].Rows[0]["Le_Content"].ToString());
+            HealthMain.Open(f =>
+            {
+                Ui.Click(f, "simpleButton21");
+                Control card = Ui.Find(f, "flowLayoutPanelmydoc").Controls.Cast<Control>().Single(c => ((WindowControl.UcDocs)c).Docselectno == "D00002");
+                Ui.Click(card, "pictureBox1");
+                Ui.Click(f, "button3");
+                Assert.Contains("饮食建议", HealthMain.Column(Ui.Find<DataGridView>(f, "dataGridViewnote"), "FTitle"));
+            }, d => { d.Controls["txttitle"].Text = "饮食建议"; d.Controls["txtcontent"].Text = "草稿内容"; Ui.Press(d, "存草稿"); });
         }
     }
 }

@@ -19,6 +19,10 @@ namespace WellMain.Tests
         // message boxes are closed and their texts kept in Messages; any other dialog is handed to dialog.
         public static void Run(Form f, Action act, Action<Form> dialog = null)
         {
+            // Mono's libgdiplus deletes fonts on the finalizer thread, which was seen to crash (a double free in fontconfig)
+            // while a window drew text: the fonts of earlier forms are finalised here, while no window draws.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             ExceptionDispatchInfo error = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate

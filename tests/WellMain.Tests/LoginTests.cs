@@ -189,11 +189,12 @@ namespace WellMain.Tests
         }
 
         [Fact]
-        public void ADoctorLogsInAndRepliesToAUsersLetter()
+        public void ADoctorLogsInAndRepliesToAUsersLetterOnce()
         {
             Server.Scalar("insert into Uw_User_Letters(FromUser_code,ToUser_code,Le_Title,Le_Content,Send_Time) values(@p0,@p1,@p2,@p3,@p4)", Code, "D00001", "头晕", "起床时头晕。", "2010-04-09 09:00:00");
             string fid = Server.Scalar("select max(U_Letters_Id) from Uw_User_Letters");
             bool started = false, done = false;
+            int replies = 0;
             Exception error = null;
             Login(login =>
             {
@@ -211,15 +212,17 @@ namespace WellMain.Tests
                         DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewnote");
                         MainWin.Cell(grid, "OnCellClick", 1, grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FID"].Value.ToString() == fid).Index);
                         Ui.Click(main, "btnnotereply");
+                        Ui.Click(main, "btnnotereply");
                     }
                     catch (Exception e) { error = e; }
                     done = true;
                 });
                 started = true;
                 return done;
-            }, d => { d.Controls["txtcontent"].Text = "请测量血压。"; Ui.Press(d, "发送"); });
+            }, d => { replies++; d.Controls["txtcontent"].Text = "请测量血压。"; Ui.Press(d, "发送"); });
             Assert.Null(error);
-            Assert.Empty(Ui.Messages);
+            Assert.Equal(1, replies);
+            Assert.Equal(new[] { "您已经回复了该用户的短消息。" }, Ui.Messages);
             Assert.Equal(Code, Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code=@p0 and Le_Title=@p1", "D00001", "回复：头晕"));
             Assert.Equal("1", Server.Scalar("select Is_Reply from Uw_User_Letters where U_Letters_Id=@p0", fid));
         }

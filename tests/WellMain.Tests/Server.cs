@@ -45,7 +45,7 @@ namespace WellMain.Tests
         }
 
         // The local update list's address of the server's list.
-        private static void PointUpdateList(string http)
+        internal static void PointUpdateList(string http)
         {
             string list = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml");
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();

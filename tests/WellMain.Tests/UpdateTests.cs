@@ -42,10 +42,7 @@ namespace WellMain.Tests
         [Fact]
         public void TheUpdaterShowsThatTheServerCannotBeReached()
         {
-            XmlDocument doc = new XmlDocument();
-            doc.Load(local);
-            doc.SelectSingleNode("/AutoUpdater/Updater/Url").InnerText = "http://127.0.0.1:1/UpdateList.xml";
-            doc.Save(local);
+            Server.PointUpdateList("http://127.0.0.1:1/");
             string state = null;
             using (FrmAutoUpdate frm = new FrmAutoUpdate())
                 Ui.Run(frm, () => state = frm.Controls.OfType<Label>().Single().Text);

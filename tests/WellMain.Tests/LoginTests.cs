@@ -97,7 +97,7 @@ namespace WellMain.Tests
             base.Dispose();
             Server.Scalar("delete from Uw_User_Letters where FromUser_code=@p0 or ToUser_code=@p0", Code);
             Server.Scalar("delete from Well_user_dr_messcan where user_code=@p0", Code);
-            File.Copy(Path.Combine(Application.StartupPath, "../../../../../stubs/WellServer/update/UpdateList.xml"), Path.Combine(server.UpdateDir, "UpdateList.xml"), true);
+            server.ResetUpdateList();
         }
 
         [Fact]
@@ -230,10 +230,7 @@ namespace WellMain.Tests
         [Fact]
         public void ANewerModuleOnTheServerStartsTheUpdater()
         {
-            XmlDocument doc = new XmlDocument();
-            doc.Load(Path.Combine(server.UpdateDir, "UpdateList.xml"));
-            ((XmlElement)doc.SelectSingleNode("/AutoUpdater/Files/File[@Name='WellNote']")).SetAttribute("Ver", "1.0.0.1");
-            doc.Save(Path.Combine(server.UpdateDir, "UpdateList.xml"));
+            server.Offer("WellNote", "1.0.0.1");
             string file = null;
             bool running = false;
             Login(login =>

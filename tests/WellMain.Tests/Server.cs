@@ -17,12 +17,14 @@ namespace WellMain.Tests
         private readonly string db = Path.Combine(Path.GetTempPath(), "wellserver-" + Guid.NewGuid().ToString("N") + ".db");
         // The server's update folder (a copy of the stand-in's), where a test may offer newer modules.
         public readonly string UpdateDir = Path.Combine(Path.GetTempPath(), "wellupdate-" + Guid.NewGuid().ToString("N"));
+        private readonly string shippedList;
 
         public Server()
         {
             string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WellServer/bin/Debug/net48/WellServer.exe"));
             Directory.CreateDirectory(UpdateDir);
-            File.Copy(Path.Combine(Path.GetDirectoryName(exe), "update/UpdateList.xml"), Path.Combine(UpdateDir, "UpdateList.xml"));
+            shippedList = Path.Combine(Path.GetDirectoryName(exe), "update/UpdateList.xml");
+            ResetUpdateList();
             int tds = FreePort(), http = FreePort();
             process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --db \"" + db + "\" --update-dir \"" + UpdateDir + "\" --tds-port " + tds + " --http-port " + http) { UseShellExecute = false, RedirectStandardOutput = true });
             string line;
@@ -51,6 +53,24 @@ namespace WellMain.Tests
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             doc.Load(list);
             doc.SelectSingleNode("/AutoUpdater/Updater/Url").InnerText = http + "UpdateList.xml";
+            doc.Save(list);
+        }
+
+        // Puts back the update list the stand-in ships with.
+        public void ResetUpdateList()
+        {
+            File.Copy(shippedList, Path.Combine(UpdateDir, "UpdateList.xml"), true);
+        }
+
+        // Offers a module at version in the server's update list (from url when given).
+        public void Offer(string module, string version, string url = null)
+        {
+            string list = Path.Combine(UpdateDir, "UpdateList.xml");
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(list);
+            System.Xml.XmlElement file = (System.Xml.XmlElement)doc.SelectSingleNode("/AutoUpdater/Files/File[@Name='" + module + "']");
+            file.SetAttribute("Ver", version);
+            if (url != null) file.SetAttribute("Url", url);
             doc.Save(list);
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml;
 using WellUpdate;
 using Xunit;
 
@@ -26,17 +25,7 @@ namespace WellMain.Tests
         {
             File.WriteAllText(local, saved);
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WellNote.dll"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WellServer/update/UpdateList.xml"), Path.Combine(server.UpdateDir, "UpdateList.xml"), true);
-        }
-
-        private static void SetVersion(string list, string module, string version, string url)
-        {
-            XmlDocument doc = new XmlDocument();
-            doc.Load(list);
-            XmlElement file = (XmlElement)doc.SelectSingleNode("/AutoUpdater/Files/File[@Name='" + module + "']");
-            file.SetAttribute("Ver", version);
-            if (url != null) file.SetAttribute("Url", url);
-            doc.Save(list);
+            server.ResetUpdateList();
         }
 
         [Fact]
@@ -54,7 +43,7 @@ namespace WellMain.Tests
         {
             Directory.CreateDirectory(Path.Combine(server.UpdateDir, "files"));
             File.WriteAllText(Path.Combine(server.UpdateDir, "files/WellNote.dll"), "module 1.0.0.1");
-            SetVersion(Path.Combine(server.UpdateDir, "UpdateList.xml"), "WellNote", "1.0.0.1", "files/WellNote.dll");
+            server.Offer("WellNote", "1.0.0.1", "files/WellNote.dll");
             using (FrmAutoUpdate frm = new FrmAutoUpdate())
             {
                 frm.UpdateFiles();

@@ -192,20 +192,20 @@ namespace WellRisk
 
         /// <summary>
         /// Writes the visit as a draft ("0") or submitted ("2"); a new visit takes the number after
-        /// Server_time. Submitting needs the body measurements and a date for each disease ticked.
+        /// Server_time. Both need the body measurements; submitting also needs a date for each disease ticked.
         /// </summary>
         private void Save(string flag)
         {
+            foreach (string col in Required)
+            {
+                if (this.Value(col) == DBNull.Value)
+                {
+                    this.lblInfo.Text = "请填写体检指标：身高、体重、腰围和血压。";
+                    return;
+                }
+            }
             if (flag == "2")
             {
-                foreach (string col in Required)
-                {
-                    if (this.Value(col) == DBNull.Value)
-                    {
-                        this.lblInfo.Text = "请填写体检指标：身高、体重、腰围和血压。";
-                        return;
-                    }
-                }
                 for (int i = 0; i < Diseases.Length; i++)
                 {
                     if ((string)this.Value("disease_his" + i) == "1" && this.inputs["disease_his_time" + i].Text.Trim() == "")

@@ -63,6 +63,7 @@ namespace WellMain.Tests
         [Fact]
         public void QuestionnaireIsAddedAsADraft()
         {
+            bool refused = false;
             HealthMain.Open(main =>
             {
                 DataGridView grid = HealthMain.Tab(main, 0, "datahealth");
@@ -72,8 +73,16 @@ namespace WellMain.Tests
                 Assert.Equal(new object[] { 1 }, HealthMain.Column(grid, "servertime"));
                 Assert.Equal("草稿箱|等待提交", grid.Rows[0].Cells["sjzt"].Value + "|" + grid.Rows[0].Cells["pgzt"].Value);
                 Assert.Equal("共有1条记录", Ui.Find(main, "illdata").Text);
-            }, d => HealthMain.Fill(d, "sbp", "128", "btnDraft"));
+            }, d =>
+            {
+                // A draft without blood pressure is refused: the next login reads it (FrmMain.FunHbp).
+                HealthMain.Fill(d, "body_height", "168", "body_weight", "66", "btnDraft");
+                refused = d.Controls.Cast<Control>().Any(c => c.Text == "请填写体检指标：身高、体重、腰围和血压。");
+                HealthMain.Fill(d, "waist_line", "80", "sbp", "128", "dbp", "82", "btnDraft");
+            });
+            Assert.True(refused);
             Assert.Equal("128", LocalDb.Scalar("select sbp from well_care_data where user_code='100001' and user_times=1 and flag=0"));
+            HealthMain.Open(main => Assert.Equal(128, UserShare.user_shbp), null);
         }
 
         [Fact]

@@ -559,6 +559,7 @@ namespace WellMain
             this.menuItem2.Text = "-";
             this.menuitemfuwupeople.Text = "服务中心";
             this.menuitemfuwupeople.Click += new System.EventHandler(this.menuitemfuwupeople_Click);
+            this.menuitemfuwupeople.Click += new System.EventHandler(this.simpleButton21_Click);
             this.menuItem5.Text = "-";
             this.menuItem_login.Text = "注销";
             // Under Mono hiding the window to the tray ends its ShowDialog and drops its handle, and Close then raises no
@@ -663,12 +664,15 @@ namespace WellMain
             this.DoctorserverMenuItem.Name = "DoctorserverMenuItem";
             this.DoctorserverMenuItem.Text = "关注专科";
             this.DoctorserverMenuItem.Click += new System.EventHandler(this.DoctorserverMenuItem_Click);
+            this.DoctorserverMenuItem.Click += new System.EventHandler(this.HospHealSplitButton_ButtonClick);
             this.calldocMenuItem6.Name = "calldocMenuItem6";
             this.calldocMenuItem6.Text = "我的咨询";
             this.calldocMenuItem6.Click += new System.EventHandler(this.calldocMenuItem6_Click);
+            this.calldocMenuItem6.Click += new System.EventHandler(this.HospHealSplitButton_ButtonClick);
             this.menuitemhujiao.Name = "menuitemhujiao";
             this.menuitemhujiao.Text = "资料中心";
             this.menuitemhujiao.Click += new System.EventHandler(this.menuitemhujiao_Click);
+            this.menuitemhujiao.Click += new System.EventHandler(this.HospHealSplitButton_ButtonClick);
             this.MenuItemjiankangzixun.Name = "MenuItemjiankangzixun";
             this.MenuItemjiankangzixun.Text = "健康咨询";
             this.MenuItemjiankangzixun.Click += new System.EventHandler(this.MenuItemjiankangzixun_Click);
@@ -676,6 +680,7 @@ namespace WellMain
             this.zixunview.Name = "zixunview";
             this.zixunview.Text = "资讯浏览";
             this.zixunview.Click += new System.EventHandler(this.zixunview_Click);
+            this.zixunview.Click += new System.EventHandler(this.ucMenuItem1_SelfClick9);
             this.InformationStripButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                         this.EditDataStripMenuItem,
                         this.EditpwdStripMenuItem,

@@ -195,6 +195,7 @@ namespace WellMain.Tests
             string fid = Server.Scalar("select max(U_Letters_Id) from Uw_User_Letters");
             bool started = false, done = false;
             int replies = 0;
+            string sender = null;
             Exception error = null;
             Login(login =>
             {
@@ -210,7 +211,9 @@ namespace WellMain.Tests
                         MainWin.Menu(main, 7);
                         Ui.Click(main, "button2");
                         DataGridView grid = Ui.Find<DataGridView>(main, "dataGridViewnote");
-                        MainWin.Cell(grid, "OnCellClick", 1, grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FID"].Value.ToString() == fid).Index);
+                        DataGridViewRow letter = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["FID"].Value.ToString() == fid);
+                        sender = letter.Cells["dr_name"].Value.ToString();
+                        MainWin.Cell(grid, "OnCellClick", 1, letter.Index);
                         Ui.Click(main, "btnnotereply");
                         Ui.Click(main, "btnnotereply");
                     }
@@ -221,6 +224,7 @@ namespace WellMain.Tests
                 return done;
             }, d => { replies++; d.Controls["txtcontent"].Text = "请测量血压。"; Ui.Press(d, "发送"); });
             Assert.Null(error);
+            Assert.Equal(Name, sender);
             Assert.Equal(1, replies);
             Assert.Equal(new[] { "您已经回复了该用户的短消息。" }, Ui.Messages);
             Assert.Equal(Code, Server.Scalar("select ToUser_code from Uw_User_Letters where FromUser_code=@p0 and Le_Title=@p1", "D00001", "回复：头晕"));

@@ -193,17 +193,19 @@ namespace WellMain
 
         /// <summary>
         /// Returns the larger of the highest user_times in well_care_nur and well_care_data, with
-        /// no nflag filter. For example, 3 and 5 give 5. A member with no rows gives 0, since null
-        /// converts to 0.
+        /// no nflag filter. For example, 3 and 5 give 5. A member with no rows gives 0, since a null
+        /// maximum counts as 0.
         /// </summary>
         public int Get_MaxTimes(string user_code)
         {
             OleDbParameter[] ps ={
                                       new OleDbParameter("@ucode",user_code)};
             int max_time1 = 0;
-            max_time1 = Convert.ToInt32(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, "select max(user_times) from well_care_nur where user_code=@ucode;", ps));
+            object obj1 = AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, "select max(user_times) from well_care_nur where user_code=@ucode;", ps);
+            max_time1 = Convert.IsDBNull(obj1) ? 0 : Convert.ToInt32(obj1);
             int max_time2 = 0;
-            max_time2 = Convert.ToInt32(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, "select max(user_times) from well_care_data where user_code=@ucode;", ps));
+            object obj2 = AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, "select max(user_times) from well_care_data where user_code=@ucode;", ps);
+            max_time2 = Convert.IsDBNull(obj2) ? 0 : Convert.ToInt32(obj2);
             int max_times = 0;
             max_times = max_time1 > max_time2 ? max_time1 : max_time2;
 

@@ -294,11 +294,11 @@ namespace WellMain
             UserShare.usertype = table.Rows[0]["type"].ToString();
             UserShare.borndate = Convert.ToDateTime(Convert.ToString(table.Rows[0]["birth"].ToString()));
             UserShare.a_usercode = UserShare.usercode = table.Rows[0]["code"].ToString();
-            UserShare.levelstar = Convert.ToInt32(table.Rows[0]["levelstar"].ToString());
-            UserShare.silverstar = Convert.ToInt32(table.Rows[0]["silverstar"].ToString());
-            UserShare.goldstar = Convert.ToInt32(table.Rows[0]["goldstar"].ToString());
-            UserShare.crownstar = Convert.ToInt32(table.Rows[0]["crown"].ToString());
-            UserShare.healthstar = Convert.ToInt32(table.Rows[0]["healthstar"].ToString());
+            UserShare.levelstar = table.Rows[0].IsNull("levelstar") ? 0 : Convert.ToInt32(table.Rows[0]["levelstar"].ToString());
+            UserShare.silverstar = table.Rows[0].IsNull("silverstar") ? 0 : Convert.ToInt32(table.Rows[0]["silverstar"].ToString());
+            UserShare.goldstar = table.Rows[0].IsNull("goldstar") ? 0 : Convert.ToInt32(table.Rows[0]["goldstar"].ToString());
+            UserShare.crownstar = table.Rows[0].IsNull("crown") ? 0 : Convert.ToInt32(table.Rows[0]["crown"].ToString());
+            UserShare.healthstar = table.Rows[0].IsNull("healthstar") ? 0 : Convert.ToInt32(table.Rows[0]["healthstar"].ToString());
             UserShare.usename = table.Rows[0]["username"].ToString();
         }
 

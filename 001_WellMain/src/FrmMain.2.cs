@@ -65,7 +65,7 @@ namespace WellMain
         {
             // An empty result leaves the grid bound to whatever it showed before and only shows a
             // message.
-            if (dt.Rows.Count > 0)
+            if (dt != null && dt.Rows.Count > 0)
             {
                 this.dataGridHospital.DataSource = dt;
                 int i = dt.Rows.Count;

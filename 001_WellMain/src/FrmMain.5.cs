@@ -309,7 +309,7 @@ namespace WellMain
             user_name.Enabled = false;
             gender.Enabled = false;
             birth_date.Enabled = false;
-            DataSet ds = webService.GetDataAll("", "", "select user_name,email,province_id,city_id,area_id,rec_user,gender,convert(varchar(100),birth_date,23) as birth_date,occupation,ed_background,marital_status,name,address,post_code,tel,mobile from well_reg_userinfo where user_name='" + UserShare.usename + "' and user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(UserShare.userpwd, "MD5").ToUpper() + "'");
+            DataSet ds = webService.GetDataAll("", "", "select user_name,email,province_id,city_id,area_id,rec_user,gender,convert(varchar(100),birth_date,23) as birth_date,occupation,ed_background,marital_status,name,address,post_code,tel,mobile from well_reg_userinfo where user_name='" + EscapeSqlLiteral(UserShare.usename) + "' and user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(UserShare.userpwd, "MD5").ToUpper() + "'");
             if (ds.Tables[0].Rows[0]["rec_user"].ToString() == "")
             {
                 rec_user.Enabled = true;
@@ -540,13 +540,13 @@ namespace WellMain
                     {
                         if (wc.Ping(Properties.Settings.Default.PingHost))
                         {
-                            string str = "select count(*) from well_reg_userinfo where user_name='" + UserShare.usename + "' and user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(txtoldpwd.Text.Trim(), "MD5").ToUpper() + "'";
+                            string str = "select count(*) from well_reg_userinfo where user_name='" + EscapeSqlLiteral(UserShare.usename) + "' and user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(txtoldpwd.Text.Trim(), "MD5").ToUpper() + "'";
                             if (webService.GetExecuteScalar(str))
                             {
                                 if (txtnewPwd.Text.Trim() == txtnewpwd1.Text.Trim())
                                 {
                                     //改密码
-                                    string str2 = "update well_reg_userinfo set user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(txtnewPwd.Text.Trim(), "MD5").ToUpper() + "' where user_name='" + UserShare.usename + "'";
+                                    string str2 = "update well_reg_userinfo set user_pwd='" + FormsAuthentication.HashPasswordForStoringInConfigFile(txtnewPwd.Text.Trim(), "MD5").ToUpper() + "' where user_name='" + EscapeSqlLiteral(UserShare.usename) + "'";
                                     if (webService.GetSQL(str2))
                                     {
                                         UserShare.userpwd = txtnewPwd.Text.Trim();

@@ -32,7 +32,7 @@ namespace WellMain
         {
             if (WellBindData.IsConnetNet())
             {
-                AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, "delete from Well_RSS;"); 
+                AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, "delete from Well_RSS where user_code is null or user_code = '';"); 
                 for (int i = 0; i < 30 && i < dsRSS.Tables[3].Rows.Count; i++)
                 {
                     title = dsRSS.Tables[3].Rows[i]["Title"].ToString();

@@ -369,10 +369,10 @@ namespace WellMain
                     if (this.dataGridRss.Rows[i].Cells[0].Value != null)
                     {
                         string CheckValue = this.dataGridRss.Rows[i].Cells[0].Value.ToString();
-                        // Rows whose title already exists in well_rss are skipped before the
-                        // checkbox value is read, so a row that is ticked but already stored is
-                        // neither inserted again nor counted as selected.
-                        string strsql1 = "select count(*) from well_rss where infor_title='" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim()) + "'";
+                        // Rows whose title the current user already stored in well_rss are skipped
+                        // before the checkbox value is read, so a row that is ticked but already
+                        // stored is neither inserted again nor counted as selected.
+                        string strsql1 = "select count(*) from well_rss where infor_title='" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim()) + "' and user_code='" + EscapeSqlLiteral(UserShare.usercode) + "'";
                         int j1 = Convert.ToInt32(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, strsql1));
                         if (j1 > 0)
                         {
@@ -383,10 +383,14 @@ namespace WellMain
                             switch (CheckValue)
                             {
                                 case "1":
-                                    // pubdate must parse as a date here; an unparsable value
-                                    // throws, and since this handler has no catch, the exception
-                                    // leaves the handler and any rows after it are not processed.
-                                    string time = Convert.ToDateTime(this.dataGridRss.Rows[i].Cells["pubdate"].Value.ToString()).ToString("yyyy-MM-dd");
+                                    // pubdate must parse as a date here; a row with an unparsable
+                                    // value is not stored and the scan goes on with the next row.
+                                    DateTime pubTime;
+                                    if (!DateTime.TryParse(this.dataGridRss.Rows[i].Cells["pubdate"].Value.ToString(), out pubTime))
+                                    {
+                                        break;
+                                    }
+                                    string time = pubTime.ToString("yyyy-MM-dd");
                                     string strsql = "insert into well_rss(user_code,infor_title,infor_data,infor_from,infor_link) values('" + EscapeSqlLiteral(UserShare.usercode) + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim()) + "','" + time + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["source"].Value.ToString()) + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rlink"].Value.ToString()) + "')";
                                     int j2 = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql));
                                     // The counter goes up for every row marked "1" that reaches
@@ -702,24 +706,36 @@ namespace WellMain
         }
 
         /// <summary>
-        /// Runs on a worker thread and reads and writes dataGridRss directly without marshalling to
-        /// the UI thread; any exception, including the ThreadAbortException raised by a new sort,
+        /// Runs on a worker thread and reads and writes dataGridRss through Invoke on the UI
+        /// thread; any exception, including the ThreadAbortException raised by a new sort,
         /// is swallowed by the empty catch.
         /// </summary>
         private void SortRss()
         {
             try
             {
-                for (int i = 0; i < dataGridRss.Rows.Count; i++)
+                string[] titles = null;
+                this.Invoke((MethodInvoker)delegate
                 {
-                    string title = dataGridRss.Rows[i].Cells["rTitle"].Value.ToString();
-                    // Unlike the collect check in simaddinfor_Click, this lookup also filters by
+                    titles = new string[dataGridRss.Rows.Count];
+                    for (int k = 0; k < titles.Length; k++)
+                    {
+                        titles[k] = dataGridRss.Rows[k].Cells["rTitle"].Value.ToString();
+                    }
+                });
+                for (int i = 0; i < titles.Length; i++)
+                {
+                    string title = titles[i];
+                    // Like the collect check in simaddinfor_Click, this lookup filters by
                     // user_code, so only titles the current user has stored turn green.
                     string strsql7 = "select count(*) from well_rss where infor_title='" + EscapeSqlLiteral(title) + "' and user_code='" + EscapeSqlLiteral(UserShare.usercode) + "'";
                     int j = Convert.ToInt32(AccessHelper.ExecuteScalar(oleconn, CommandType.Text, strsql7));
                     if (j > 0)
                     {
-                        ((DataGridViewLinkCell)this.dataGridRss.Rows[i].Cells["addinfor"]).LinkColor = Color.Green;
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            ((DataGridViewLinkCell)this.dataGridRss.Rows[i].Cells["addinfor"]).LinkColor = Color.Green;
+                        });
                     }
                 }
             }

@@ -595,15 +595,17 @@ namespace WellMain {
         }
         
         /// <summary>
-        /// This runs on a BackgroundWorker thread, yet it writes the progress bar directly; the
+        /// This runs on a BackgroundWorker thread, so it writes the progress bar through Invoke; the
         /// grid is bound only later, in BindRssComplete on the completion callback.
         /// </summary>
         protected void BindRssLoading(int itype) {
-            this.pgrgressbarloading.Value = 0;
-            this.pgrgressbarloading.Minimum = 0;
-            this.pgrgressbarloading.Maximum = 100;
-            this.pgrgressbarloading.Step = 2;
-            this.pgrgressbarloading.Visible = true;
+            this.Invoke((MethodInvoker)delegate {
+                this.pgrgressbarloading.Value = 0;
+                this.pgrgressbarloading.Minimum = 0;
+                this.pgrgressbarloading.Maximum = 100;
+                this.pgrgressbarloading.Step = 2;
+                this.pgrgressbarloading.Visible = true;
+            });
             this.iloading = 0;
             try {
                 this.dsRSS = new System.Data.DataSet();
@@ -615,10 +617,10 @@ namespace WellMain {
                 // The bar maximum is twice the row count, which matches the +2 step per row, so
                 // the last row reaches exactly the maximum. With zero rows the maximum becomes 0
                 // and the loop never runs.
-                this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2);
+                this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2); });
                 for (int i = 0; (i < this.dsRSS.Tables[0].Rows.Count); i++) {
                     this.iloading = (this.iloading + 2);
-                    this.pgrgressbarloading.Value = this.iloading;
+                    this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Value = this.iloading; });
                     string infortitle = this.dsRSS.Tables[0].Rows[i]["info_title"].ToString();
                     // Bookmarks are matched by title and user code, so items with the same title
                     // share one bookmark state; this costs one query per row.
@@ -636,7 +638,10 @@ namespace WellMain {
                     }
                 }
             }
-            catch (Exception) {
+            catch (Exception ex) {
+                this.dsRSS = new System.Data.DataSet();
+                this.dsRSS.Tables.Add();
+                this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
             }
         }
         
@@ -649,12 +654,13 @@ namespace WellMain {
             this.frmrssterm.ShowDialog();
             if (this.frmrssterm.opearrss.IsSubmit) {
                 // CancelAsync only requests cancellation, and the DoWork handlers never check for
-                // it. If the worker is still busy, RunWorkerAsync throws
-                // InvalidOperationException.
+                // it. If the worker is still busy, no new search is started.
                 if (this.backgroundWorkerRssByTerm.IsBusy) {
                     this.backgroundWorkerRssByTerm.CancelAsync();
                 }
-                this.backgroundWorkerRssByTerm.RunWorkerAsync();
+                else {
+                    this.backgroundWorkerRssByTerm.RunWorkerAsync();
+                }
             }
         }
         
@@ -662,7 +668,9 @@ namespace WellMain {
             if (this.backgroundWorkerRss.IsBusy) {
                 this.backgroundWorkerRss.CancelAsync();
             }
-            this.backgroundWorkerRss.RunWorkerAsync();
+            else {
+                this.backgroundWorkerRss.RunWorkerAsync();
+            }
         }
         
         private void backgroundWorkerRss_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e) {
@@ -695,23 +703,25 @@ namespace WellMain {
             // range is not applied; the true branch passes the dates chosen by the user. Apart
             // from that, both branches repeat the flagging loop in BindRssLoading.
             if ((this.frmrssterm.opearrss.DT == false)) {
-                this.pgrgressbarloading.Value = 0;
-                this.pgrgressbarloading.Minimum = 0;
-                this.pgrgressbarloading.Maximum = 100;
-                this.pgrgressbarloading.Step = 2;
-                this.pgrgressbarloading.Visible = true;
+                this.Invoke((MethodInvoker)delegate {
+                    this.pgrgressbarloading.Value = 0;
+                    this.pgrgressbarloading.Minimum = 0;
+                    this.pgrgressbarloading.Maximum = 100;
+                    this.pgrgressbarloading.Step = 2;
+                    this.pgrgressbarloading.Visible = true;
+                });
                 this.iloading = 0;
                 try {
                     this.dsRSS = new System.Data.DataSet();
                     this.dsRSS = this.op.GetRssByDT(this.frmrssterm.opearrss.Sum, this.frmrssterm.opearrss.info_type, Convert.ToDateTime("2000-01-01"), Convert.ToDateTime("2000-01-01"), this.frmrssterm.opearrss.strTitle);
                     // Here Maximum is set before the columns are added, whereas BindRssLoading
                     // sets it after; the result is the same.
-                    this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2);
+                    this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2); });
                     this.dsRSS.Tables[0].Columns.Add("ClickLook", System.Type.GetType("System.String"));
                     this.dsRSS.Tables[0].Columns.Add("shoucang", System.Type.GetType("System.String"));
                     for (int i = 0; (i < this.dsRSS.Tables[0].Rows.Count); i++) {
                         this.iloading = (this.iloading + 2);
-                        this.pgrgressbarloading.Value = this.iloading;
+                        this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Value = this.iloading; });
                         string infortitle = this.dsRSS.Tables[0].Rows[i]["info_title"].ToString();
                         string cmdstr = "select count(*) from well_rss where infor_title=@infor_title and user_" +
                             "code=@user_code;";
@@ -727,25 +737,30 @@ namespace WellMain {
                         }
                     }
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    this.dsRSS = new System.Data.DataSet();
+                    this.dsRSS.Tables.Add();
+                    this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
                 }
             }
             else {
-                this.pgrgressbarloading.Value = 0;
-                this.pgrgressbarloading.Minimum = 0;
-                this.pgrgressbarloading.Maximum = 100;
-                this.pgrgressbarloading.Step = 2;
-                this.pgrgressbarloading.Visible = true;
+                this.Invoke((MethodInvoker)delegate {
+                    this.pgrgressbarloading.Value = 0;
+                    this.pgrgressbarloading.Minimum = 0;
+                    this.pgrgressbarloading.Maximum = 100;
+                    this.pgrgressbarloading.Step = 2;
+                    this.pgrgressbarloading.Visible = true;
+                });
                 this.iloading = 0;
                 try {
                     this.dsRSS = new System.Data.DataSet();
                     this.dsRSS = this.op.GetRssByDT(this.frmrssterm.opearrss.Sum, this.frmrssterm.opearrss.info_type, this.frmrssterm.opearrss.dtStart, this.frmrssterm.opearrss.dtEnd, this.frmrssterm.opearrss.strTitle);
-                    this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2);
+                    this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Maximum = (this.dsRSS.Tables[0].Rows.Count * 2); });
                     this.dsRSS.Tables[0].Columns.Add("ClickLook", System.Type.GetType("System.String"));
                     this.dsRSS.Tables[0].Columns.Add("shoucang", System.Type.GetType("System.String"));
                     for (int i = 0; (i < this.dsRSS.Tables[0].Rows.Count); i++) {
                         this.iloading = (this.iloading + 2);
-                        this.pgrgressbarloading.Value = this.iloading;
+                        this.Invoke((MethodInvoker)delegate { this.pgrgressbarloading.Value = this.iloading; });
                         string infortitle = this.dsRSS.Tables[0].Rows[i]["info_title"].ToString();
                         string cmdstr = "select count(*) from well_rss where infor_title=@infor_title and user_" +
                             "code=@user_code;";
@@ -761,7 +776,10 @@ namespace WellMain {
                         }
                     }
                 }
-                catch (Exception) {
+                catch (Exception ex) {
+                    this.dsRSS = new System.Data.DataSet();
+                    this.dsRSS.Tables.Add();
+                    this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
                 }
             }
         }

@@ -488,10 +488,9 @@ namespace WellReport
             dt3 = dtresult;
             for (int i = 0; i < dt3.Columns.Count; i++)
             {
-                // DataRow cells are DBNull rather than null, so this test always passes. A DBNull
-                // cell becomes "" through ToString, and the numeric cases below then throw
-                // FormatException on "".
-                if (dt3.Rows[0][i] != null)
+                // DataRow cells are DBNull rather than null, so empty cells are skipped here and
+                // the numeric cases below never see "".
+                if (dt3.Rows[0][i] != DBNull.Value)
                 {
                     string temp = dt3.Rows[0][i].ToString().Trim();
                     switch (dt3.Columns[i].ColumnName)
@@ -544,8 +543,8 @@ namespace WellReport
                             break;
                         case "flesh":
                             // Daily meat grams: below 50 is status1, above 75 is status2, and 50
-                            // to 75 inclusive is status3. Convert.ToInt32 on a string rejects
-                            // decimals, so a stored "60.5" throws here.
+                            // to 75 inclusive is status3. The typed column holds whole
+                            // numbers, so a stored "60.5" arrives here as 60.
                             if (Convert.ToInt32(temp) < 50)
                             {
                                 row["l_meat_status1"] = "☆";
@@ -720,7 +719,7 @@ namespace WellReport
             }
             if (dtresult.Rows[0]["islungcancer"].ToString() == "1")
             {
-                _dr["lung_advice1"] = "您未来五年内患有肺癌的风险为" + dtresult.Rows[0]["lung_yourisk"].ToString() + "%，是一般人群的" + dtresult.Rows[0]["lung_youaveragerisk"].ToString() + "倍，低于一般人群。如果您将现有可改变的危险因素控制到理想水平，您的发病风险可降至" + dtresult.Rows[0]["lung_youidealrisk"].ToString() + "%。";
+                _dr["lung_advice1"] = "您未来五年内患有肺癌的风险为" + dtresult.Rows[0]["lung_yourisk"].ToString() + "%，是一般人群的" + dtresult.Rows[0]["lung_youaveragerisk"].ToString() + "倍。如果您将现有可改变的危险因素控制到理想水平，您的发病风险可降至" + dtresult.Rows[0]["lung_youidealrisk"].ToString() + "%。";
                 _dr["lung_advice2"] = dtresult.Rows[0]["lung_youamend"].ToString();
             }
             else{

@@ -157,7 +157,7 @@ namespace WellMain
                             else
                             {
                                 int i = e.RowIndex;
-                                string checkResult = "select count(*) from well_rss where infor_title='" + dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim().Replace("'", "''") + "'";
+                                string checkResult = "select count(*) from well_rss where infor_title='" + dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim().Replace("'", "''") + "' and user_code='" + WellHelper.UserShare.usercode + "'";
                                 int iResult = Convert.ToInt32(AccessHelper.ExecuteScalar(AccessHelper.sysconnectionString, CommandType.Text, checkResult));
 
                                 if (iResult > 0)

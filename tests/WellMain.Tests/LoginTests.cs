@@ -162,7 +162,16 @@ namespace WellMain.Tests
         public void TheUserCodeLoggedInWithIsRememberedForTheNextLogin()
         {
             string user = null, remembered = null;
-            Login(login => { Type(login, Code, Pwd); Ui.Click(login, "Login_btn1_pictureBox"); }, main => { user = Text(main, "label3"); return true; });
+            // A user with no row in the server's star table logs in too.
+            Server.Scalar("delete from well_user_step where user_code=@p0", Code);
+            try
+            {
+                Login(login => { Type(login, Code, Pwd); Ui.Click(login, "Login_btn1_pictureBox"); }, main => { user = Text(main, "label3"); return true; });
+            }
+            finally
+            {
+                Server.Scalar("insert into well_user_step(user_code) values(@p0)", Code);
+            }
             Login(login => remembered = Text(login, "maskedTextBox1"));
             Assert.Equal("当前登录：" + Name + "(" + Code + ")", user);
             Assert.Equal(Code, remembered);

@@ -364,6 +364,9 @@ namespace WellMain.Tests
                 MainWin.Cell(grid, "OnCellContentClick", 0, 1);
                 MainWin.Cell(grid, "OnCellContentClick", 0, 2);
                 string[] ticked = { grid.Rows[1].Cells["rTitle"].Value.ToString(), grid.Rows[2].Cells["rTitle"].Value.ToString() };
+                string single = grid.Rows[0].Cells["rTitle"].Value.ToString();
+                // Another user's bookmarks of the same titles are not this user's.
+                foreach (string title in ticked.Concat(new[] { single })) LocalDb.Exec("insert into well_rss(user_code,infor_title) values('100001',@p0)", title);
                 Ui.Click(f, "simaddinfor");
                 Assert.Equal(ticked.OrderBy(t => t), LocalDb.Query("select infor_title from well_rss where user_code='100090' order by infor_title").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
                 Assert.Equal(new object[] { "收藏", "已收藏", "已收藏" }, new[] { 0, 1, 2 }.Select(i => grid.Rows[i].Cells["addinfor"].Value));
@@ -371,6 +374,9 @@ namespace WellMain.Tests
                 Func<string[]> green = () => grid.Rows.Cast<DataGridViewRow>().Where(r => ((DataGridViewLinkCell)r.Cells["addinfor"]).LinkColor == System.Drawing.Color.Green).Select(r => r.Cells["rTitle"].Value.ToString()).OrderBy(t => t).ToArray();
                 Ui.Wait(() => green().SequenceEqual(ticked.OrderBy(t => t)));
                 Assert.Equal("已收藏", grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["rTitle"].Value.ToString() == ticked[0]).Cells["addinfor"].Value);
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["rTitle"].Value.ToString() == single).Index;
+                MainWin.Cell(grid, "OnCellContentClick", 8, row);
+                Assert.Equal("已收藏", grid.Rows[row].Cells["addinfor"].Value);
             });
         }
 

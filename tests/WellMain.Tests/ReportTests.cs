@@ -75,16 +75,18 @@ namespace WellMain.Tests
             for (int i = 1; i <= 8; i++) Assert.Equal(i == danger ? "☆" : "", row["danger" + i]);
         }
 
-        // The mended edges: a grade of 80 is the middle band, a BMI of 24 is overweight.
+        // The mended edges: a grade of 80 is the middle band, a BMI of 24 is overweight; an empty cell marks
+        // nothing.
         [Fact]
         public void LifestyleGradeAndBmiBandEdges()
         {
-            LocalDb.Exec("update well_care_result set grade=80,bmi='24' where user_times=2");
+            LocalDb.Exec("update well_care_result set grade=80,bmi='24',vegetable=null where user_times=2");
             DataRow life = Show(new FrmReport { strtemp = "diab", Diab_time = 2 }, "checkBox_Life")["SelmenexReport_Care_Result_Life_Data"].Rows[0];
             for (int i = 1; i <= 3; i++)
             {
                 Assert.Equal(i == 2 ? "☆" : "", life["l_grade_status" + i].ToString());
                 Assert.Equal(i == 2 ? "☆" : "", life["l_bmi_status" + i].ToString());
+                Assert.Equal("", life["l_vege_status" + i].ToString());
             }
         }
 

@@ -1,4 +1,4 @@
--- Stands in for the server procedure SP_PlaceCardRead (FrmMain.6.cs BindAnnounceFromDataset): the 12 latest announcements
+-- Stands in for the server procedure SP_PlaceCardRead (FrmMain.Announcements.cs BindAnnounceFromDataset): the 12 latest announcements
 -- still running; Well_Read is the colour code the client shows them in.
 -- params:
 select Well_Title, Send_Time, Well_Url, Well_Read from Well_Placard

@@ -1,4 +1,4 @@
--- Stands in for the server procedure healthcoin (FrmMain.2.cs delstar): adds @coinno (negative: a charge) to the user's coins
+-- Stands in for the server procedure healthcoin (FrmMain.HealthRecords.cs delstar): adds @coinno (negative: a charge) to the user's coins
 -- when the balance covers it, and logs the event; no change when it does not (rows affected 0).
 -- params: @user_code, @user_type, @coinno bigint, @coin_event
 update well_user_step set health_coin=health_coin+@coinno where user_code=@user_code and health_coin+@coinno>=0;

@@ -1,4 +1,4 @@
-// FrmMain imports this namespace (name_country_index.cs) without using anything from it.
+// FrmMain imports this namespace (FrmMain.Controls.cs) without using anything from it.
 namespace WellHelper.QQPushIntf
 {
     internal static class QQPushIntfAnchor

@@ -271,7 +271,7 @@ namespace WellMain
             DataSet ds = AccessHelper.ExecuteDataset(AccessHelper.sysconnectionString, CommandType.Text, sqlStr);
             DataTable table = ds.Tables[0];
             UserShare.sexx = Convert.ToInt32(Convert.ToString(table.Rows[0]["gender"]));
-            UserShare.borndate = Convert.ToDateTime(Convert.ToString(table.Rows[0]["birth"].ToString()));
+            UserShare.borndate = Convert.ToDateTime(table.Rows[0]["birth"].ToString());
             UserShare.usercode = table.Rows[0]["code"].ToString();
             UserShare.usertype = table.Rows[0]["type"].ToString();
             UserShare.levelstar = 0;
@@ -292,7 +292,7 @@ namespace WellMain
             DataTable table = ds.Tables[0];
             UserShare.sexx = Convert.ToInt32(Convert.ToString(table.Rows[0]["gender"]));
             UserShare.usertype = table.Rows[0]["type"].ToString();
-            UserShare.borndate = Convert.ToDateTime(Convert.ToString(table.Rows[0]["birth"].ToString()));
+            UserShare.borndate = Convert.ToDateTime(table.Rows[0]["birth"].ToString());
             UserShare.a_usercode = UserShare.usercode = table.Rows[0]["code"].ToString();
             UserShare.levelstar = table.Rows[0].IsNull("levelstar") ? 0 : Convert.ToInt32(table.Rows[0]["levelstar"].ToString());
             UserShare.silverstar = table.Rows[0].IsNull("silverstar") ? 0 : Convert.ToInt32(table.Rows[0]["silverstar"].ToString());

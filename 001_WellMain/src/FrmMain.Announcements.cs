@@ -172,7 +172,7 @@ namespace WellMain
                                                 + dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim().Replace("'", "''") + "','" + fav_date + "','" + dataGridRss.Rows[i].Cells["source"].Value.ToString().Replace("'", "''") +
                                                 "','" + dataGridRss.Rows[i].Cells["rlink"].Value.ToString().Replace("'", "''") + "')";
 
-                                    int countI = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, inText));
+                                    int countI = AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, inText);
 
                                     if (countI > 0)
                                     {

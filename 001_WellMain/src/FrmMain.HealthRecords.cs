@@ -787,7 +787,7 @@ namespace WellMain
                   ,new SqlParameter("@coinno",param)
                    ,new SqlParameter("@coin_event",parreturn)};
 
-                Int32 i = Convert.ToInt32(SqlHelper.ExecuteNonQuery(SqlHelper.Connection, "healthcoin", paramsQ));
+                Int32 i = SqlHelper.ExecuteNonQuery(SqlHelper.Connection, "healthcoin", paramsQ);
                 if (i > 0)
                 {
                     return true;
@@ -810,7 +810,7 @@ namespace WellMain
                   ,new SqlParameter("@coinno",SqlDbType.BigInt )
                    ,new SqlParameter("@coin_event",parreturn)};
 
-                    Int32 i = Convert.ToInt32(SqlHelper.ExecuteNonQuery(SqlHelper.Connection, "healthcoin", paramsQ));
+                    Int32 i = SqlHelper.ExecuteNonQuery(SqlHelper.Connection, "healthcoin", paramsQ);
                     //推荐用户分红
                     SqlParameter[] paramst = new SqlParameter[]{
           new SqlParameter("@recomuser","111")

@@ -392,7 +392,7 @@ namespace WellMain
                                     }
                                     string time = pubTime.ToString("yyyy-MM-dd");
                                     string strsql = "insert into well_rss(user_code,infor_title,infor_data,infor_from,infor_link) values('" + EscapeSqlLiteral(UserShare.usercode) + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rTitle"].Value.ToString().Trim()) + "','" + time + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["source"].Value.ToString()) + "','" + EscapeSqlLiteral(this.dataGridRss.Rows[i].Cells["rlink"].Value.ToString()) + "')";
-                                    int j2 = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql));
+                                    int j2 = AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql);
                                     // The counter goes up for every row marked "1" that reaches
                                     // the insert, whether or not the insert affected a row, so it
                                     // counts attempts rather than successful saves.
@@ -491,7 +491,7 @@ namespace WellMain
                             // rss_no is parsed to an int before it is concatenated, so a
                             // non-numeric cell throws here and never reaches the SQL text.
                             string strsql1 = "delete from well_rss where rss_no=" + rss_no;
-                            int j2 = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql1));
+                            int j2 = AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql1);
                             if (j2 > 0)
                             {
                                 this.MyRssBind();
@@ -606,7 +606,7 @@ namespace WellMain
                             case "1":
                                 int rss_no = Convert.ToInt32(this.dataGridmyrss.Rows[i].Cells["Colno"].Value.ToString());
                                 string strsql1 = "delete from well_rss where rss_no=" + rss_no;
-                                int j2 = Convert.ToInt32(AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql1));
+                                int j2 = AccessHelper.ExecuteNonQuery(AccessHelper.sysconnectionString, CommandType.Text, strsql1);
                                 j++;
                                 break;
                         }

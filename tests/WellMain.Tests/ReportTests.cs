@@ -62,7 +62,7 @@ namespace WellMain.Tests
         }
 
         // BMI bands <18.5, 18.5-<24, 24-<28, >=28; waist bands (men) <85, 85-<95, >=95, (women) <80, 80-<90, >=90.
-        // The rows pin the mended edges: BMI 23.95 and 27.95 (no band before), waist 95 for men and 90 for women.
+        // The rows pin the edges: BMI 23.95 and 27.95 (between two bands' bounds), waist 95 for men and 90 for women.
         [Theory]
         [InlineData(23.95, 90, 1, 2, 1)]
         [InlineData(27.95, 95, 1, 3, 5)]
@@ -75,7 +75,7 @@ namespace WellMain.Tests
             for (int i = 1; i <= 8; i++) Assert.Equal(i == danger ? "☆" : "", row["danger" + i]);
         }
 
-        // The mended edges: a grade of 80 is the middle band, a BMI of 24 is overweight; an empty cell marks
+        // The edges: a grade of 80 is the middle band, a BMI of 24 is overweight; an empty cell marks
         // nothing.
         [Fact]
         public void LifestyleGradeAndBmiBandEdges()

@@ -639,10 +639,17 @@ namespace WellMain {
                 }
             }
             catch (Exception ex) {
-                this.dsRSS = new System.Data.DataSet();
-                this.dsRSS.Tables.Add();
-                this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
+                this.RssLoadFailed(ex);
             }
+        }
+        
+        /// <summary>
+        /// A failed load leaves an empty table for BindRssComplete to bind and tells the user why.
+        /// </summary>
+        private void RssLoadFailed(Exception ex) {
+            this.dsRSS = new System.Data.DataSet();
+            this.dsRSS.Tables.Add();
+            this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
         }
         
         protected void BindRssComplete() {
@@ -738,9 +745,7 @@ namespace WellMain {
                     }
                 }
                 catch (Exception ex) {
-                    this.dsRSS = new System.Data.DataSet();
-                    this.dsRSS.Tables.Add();
-                    this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
+                    this.RssLoadFailed(ex);
                 }
             }
             else {
@@ -777,9 +782,7 @@ namespace WellMain {
                     }
                 }
                 catch (Exception ex) {
-                    this.dsRSS = new System.Data.DataSet();
-                    this.dsRSS.Tables.Add();
-                    this.Invoke((MethodInvoker)delegate { WellHelper.ClassMessageBox.MessageInfo(ex.Message); });
+                    this.RssLoadFailed(ex);
                 }
             }
         }

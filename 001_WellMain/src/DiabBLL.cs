@@ -291,7 +291,7 @@ namespace WellMain
                             dt.Rows[0]["M3"] = ff1[i];
                             dt.Rows[0]["M4"] = ff2[i];
                             dt.Rows[0]["M5"] = ff3[i];
-                            dt.Rows[0]["M5"] = ff4[i];
+                            dt.Rows[0]["M6"] = ff4[i];
                         }
                         else
                         {
@@ -306,7 +306,7 @@ namespace WellMain
                             dt.Rows[0]["N3"] = ff1[i];
                             dt.Rows[0]["N4"] = ff2[i];
                             dt.Rows[0]["N5"] = ff3[i];
-                            dt.Rows[0]["N5"] = ff4[i];
+                            dt.Rows[0]["N6"] = ff4[i];
                         }
                         else
                         {
@@ -321,7 +321,7 @@ namespace WellMain
                             dt.Rows[0]["H3"] = ff1[i];
                             dt.Rows[0]["H4"] = ff2[i];
                             dt.Rows[0]["H5"] = ff3[i];
-                            dt.Rows[0]["H5"] = ff4[i];
+                            dt.Rows[0]["H6"] = ff4[i];
                         }
                         else
                         {
@@ -336,7 +336,7 @@ namespace WellMain
                             dt.Rows[0]["K3"] = ff1[i];
                             dt.Rows[0]["K4"] = ff2[i];
                             dt.Rows[0]["K5"] = ff3[i];
-                            dt.Rows[0]["K5"] = ff4[i];
+                            dt.Rows[0]["K6"] = ff4[i];
                         }
                         else
                         {
@@ -351,7 +351,7 @@ namespace WellMain
                             dt.Rows[0]["F3"] = ff1[i];
                             dt.Rows[0]["F4"] = ff2[i];
                             dt.Rows[0]["F5"] = ff3[i];
-                            dt.Rows[0]["F5"] = ff4[i];
+                            dt.Rows[0]["F6"] = ff4[i];
                         }
                         else
                         {
@@ -602,10 +602,6 @@ namespace WellMain
                 string youtext;
                 string youidealtext;
                 string youprivate;
-                // These reads are needed only in the CARDIOPATHY "1" branch. They throw if YOURISK
-                // has fewer than two rows.
-                youtext = ds.Tables["YOURISK"].Rows[1]["YOURISK_Text"].ToString();
-                youidealtext = ds.Tables["YOUIDEALRISK"].Rows[1]["YOUIDEALRISK_Text"].ToString();
                 youprivate = ds.Tables["DIABETES"].Rows[0]["C_MU"].ToString();
                 // When CARDIOPATHY ID is "1", the diabetes risk texts are read from row 1 of
                 // YOURISK and YOUIDEALRISK. Otherwise they come from row 0. The same XML lays out
@@ -613,6 +609,8 @@ namespace WellMain
                 // other assessments are flagged.
                 if (ds.Tables["CARDIOPATHY"].Rows[0]["ID"].ToString() == "1")
                 {
+                    youtext = ds.Tables["YOURISK"].Rows[1]["YOURISK_Text"].ToString();
+                    youidealtext = ds.Tables["YOUIDEALRISK"].Rows[1]["YOUIDEALRISK_Text"].ToString();
                     parameter = new OleDbParameter[]
                     {
                          new OleDbParameter("@user_code",ucode),
@@ -758,8 +756,8 @@ namespace WellMain
                 // The lung risk row index follows how many of diabetes and heart disease are
                 // flagged "1". If exactly one is flagged, lung uses row 1. If both are flagged, it
                 // uses row 2. Otherwise it uses row 0. For example, DIABETES 1 with CARDIOPATHY 1
-                // puts lung at index 2.
-                if ((ds.Tables["CARDIOPATHY"].Rows[0]["ID"].ToString() == "1" && ds.Tables["DIABETES"].Rows[0]["ID"].ToString() == "0") || (ds.Tables["CARDIOPATHY"].Rows[0]["ID"].ToString() == "0" && ds.Tables["DIABETES"].Rows[0]["ID"].ToString() == "1"))
+                // puts lung at index 2, and DIABETES 1 with CARDIOPATHY 0 or -1 at index 1.
+                if ((ds.Tables["CARDIOPATHY"].Rows[0]["ID"].ToString() == "1" && ds.Tables["DIABETES"].Rows[0]["ID"].ToString() != "1") || (ds.Tables["CARDIOPATHY"].Rows[0]["ID"].ToString() != "1" && ds.Tables["DIABETES"].Rows[0]["ID"].ToString() == "1"))
                 {
                     parameter = new OleDbParameter[]
                     {
@@ -1113,7 +1111,7 @@ namespace WellMain
                         // rwtemp, so rwtemp must be set to i before this call.
                         if (Get_Sql(ds))
                         {
-                            bl = true;
+                            bl = i == 0 || bl;
                         }
                         else
                             bl = false;
@@ -1125,7 +1123,7 @@ namespace WellMain
                 {
                     if (Get_Sql(ds))
                     {
-                        bl = true;
+                        bl = i == 0 || bl;
                     }
                     else
                     {
@@ -1133,8 +1131,8 @@ namespace WellMain
                     }
                 }
             }
-            // Only the result for the last row processed is returned, because each pass overwrites
-            // bl. With zero rows the method returns false.
+            // A row that goes in keeps the result of the rows before it, so one failed row leaves
+            // bl false and true means every row went in. With zero rows the method returns false.
             return bl;
         }
         /// <summary>
@@ -1165,7 +1163,7 @@ namespace WellMain
 
                         if (Get_Sql(ds))
                         {
-                            bl = true;
+                            bl = i == 0 || bl;
                         }
                         else
                             bl = false;
@@ -1177,7 +1175,7 @@ namespace WellMain
                 {
                     if (Get_Sql(ds))
                     {
-                        bl = true;
+                        bl = i == 0 || bl;
                     }
                     else
                     {

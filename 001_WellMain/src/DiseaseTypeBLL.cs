@@ -56,7 +56,7 @@ namespace WellMain
         public int GetBmiByCode(string usercode, ref DataSet ds)
         {
             // Return codes: 1 service only, 2 neither, 3 history only, 4 both (newest wins). The
-            // catch also returns 1.
+            // catch returns 2, so a failed lookup shows as no BMI.
             int intreturn = -1;
             try
             {
@@ -112,9 +112,9 @@ namespace WellMain
             }
             catch
             {
-                // On any error, returns code 1 with a single-row table holding bmi 24. Tables
-                // already added to ds before the failure stay in it.
-                intreturn = 1;
+                // On any error, returns code 2 (no data); the caller then reads nothing from ds,
+                // which gets a single-row table holding bmi 24 beside any tables already in it.
+                intreturn = 2;
                 DataTable dt = new DataTable();
                 dt.Columns.Add("bmi", typeof(int));
 

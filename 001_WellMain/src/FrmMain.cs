@@ -620,12 +620,12 @@ namespace WellMain {
             } else if (WellBindData.IsConnetNet()) {
                 fmhc.ShowDialog();
                 if (fmhc.Isselect == true) {
-                    // A busy worker is only asked to cancel. RunWorkerAsync is then called at once
-                    // regardless.
+                    // A busy worker is only asked to cancel; a new search starts once it is idle.
                     if (backgroundWorkerselfdoc.IsBusy) {
                         backgroundWorkerselfdoc.CancelAsync();
+                    } else {
+                        backgroundWorkerselfdoc.RunWorkerAsync();
                     }
-                    backgroundWorkerselfdoc.RunWorkerAsync();
                 }
             } else {
                 ClassMessageBox.MessageInfo("很抱歉，您暂时无法访问互联网，此功能不可用。");

@@ -368,6 +368,19 @@ namespace WellMain.Tests
             Assert.NotEqual("", risk);
             Assert.Equal(risk, Server.Scalar("select diab_yourrisk from well_care_result where user_code='100001' and user_times=31"));
             Assert.Equal("1", Server.Scalar("select flag from well_care_data where user_code='100001' and user_times=31"));
+
+            // A member who has had heart disease and lung cancer has the diabetes risk alone assessed; a grandparent's
+            // bone disease is the fifth relative's (M6), not the children's (M5).
+            LocalDb.Exec("delete from well_care_data where user_times=31");
+            Server.Scalar("delete from well_care_result where user_code='100001' and user_times=34");
+            Submitted(34);
+            LocalDb.Exec("update well_care_data set disease_his='0000100000100',disease_his_time='2015&2018&',disease_gp='100000' where user_times=34");
+            Evaluate(out state);
+            Assert.Equal("评估完成", state);
+            Assert.NotEqual("", LocalDb.Scalar("select diab_yourrisk from well_care_result where user_code='100001' and user_times=34"));
+            string sent = Server.Scalar("select top 1 data from well_evaluate order by eval_id desc");
+            Assert.Contains("<M5>0</M5>", sent);
+            Assert.Contains("<M6>1</M6>", sent);
         }
 
         [Fact]

@@ -620,7 +620,7 @@ namespace WellMain {
             } else if (WellBindData.IsConnetNet()) {
                 fmhc.ShowDialog();
                 if (fmhc.Isselect == true) {
-                    // A busy worker is only asked to cancel; a new search starts once it is idle.
+                    // A busy worker is only asked to cancel; a search starts only when the worker is idle.
                     if (backgroundWorkerselfdoc.IsBusy) {
                         backgroundWorkerselfdoc.CancelAsync();
                     } else {
